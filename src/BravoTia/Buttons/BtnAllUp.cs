@@ -1,0 +1,92 @@
+using System.Diagnostics.CodeAnalysis;
+using AlraLio.UI.Scalable.Control;
+
+namespace AlraLio.UI.BravoTia.Buttons
+{
+    /// <summary>
+    /// Up arrow (44x44) square button for primary button set
+    /// </summary>
+    [SuppressMessage("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance")]
+    public class BtnAllUp : ScalableButton
+    {
+        #region Constructor(s) 
+
+        /// <summary>
+        /// Button to use in primary buttons...
+        /// 
+        /// Construct from a base ScalableButton
+        /// </summary>
+        public BtnAllUp()
+        {
+            // Build the control
+            InitializeComponent();
+
+            // Helper init function 
+            Init();
+        }
+        #endregion
+
+        #region Protected/Private Method(s)
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            // Skips the container when none was created, and skips all managed cleanup when called
+            // from a finalizer.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // Base disposal runs unconditionally and last, after this class has released its own
+            // parts.
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
+        void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BtnAllUp));
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxActive)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxInactive)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxSelected)).BeginInit();
+
+            this.SuspendLayout();
+            // 
+            // m_pictureboxActive
+            // 
+            this.m_pictureboxActive.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.m_pictureboxActive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxActive.Image")));
+            this.m_pictureboxActive.Size = new System.Drawing.Size(44, 44);
+            // 
+            // m_pictureboxInactive
+            // 
+            this.m_pictureboxInactive.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.m_pictureboxInactive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxInactive.Image")));
+            this.m_pictureboxInactive.Size = new System.Drawing.Size(44, 44);
+            // 
+            // m_pictureboxSelected
+            // 
+            this.m_pictureboxSelected.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.m_pictureboxSelected.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxSelected.Image")));
+            this.m_pictureboxSelected.Size = new System.Drawing.Size(44, 44);
+            // 
+            // BtnAllUp
+            // 
+            this.Size = new System.Drawing.Size(44, 44);
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxActive)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxInactive)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxSelected)).EndInit();
+            this.ResumeLayout(false);
+        }
+        #endregion
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+using AlraLio.UI.Scalable.Control;
+
+namespace AlraLio.UI.BravoTia.Buttons
+{
+
+    public partial class BtnConfigDensity : ScalableButton
+    {
+        public BtnConfigDensity()
+        {
+            // Init runs after InitializeComponent so the picture boxes already exist.
+            InitializeComponent();
+            Init();
+        }
+    }
+}

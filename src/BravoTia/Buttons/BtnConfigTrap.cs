@@ -1,0 +1,15 @@
+using AlraLio.UI.Scalable.Control;
+
+namespace AlraLio.UI.BravoTia.Buttons
+{
+
+    public partial class BtnConfigTrap : ScalableButton
+    {
+        public BtnConfigTrap()
+        {
+            // Init runs after InitializeComponent so the picture boxes already exist.
+            InitializeComponent();
+            Init();
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace AlraLio.UI
+{
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using AlraLio.UI.Scalable.Control;
+
+    public class BtnCheckBoxDisabledIsChecked : ScalableButton
+    {
+        /// <summary>
+        /// Loads three state images, each 62 by 63, then calls the base Init.
+        /// </summary>
+        public BtnCheckBoxDisabledIsChecked()
+        {
+            this.InitializeComponent();
+            this.Init();
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources;
+            resources = new System.ComponentModel.ComponentResourceManager(typeof(BtnCheckBoxDisabledIsChecked));
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxActive)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxInactive)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxSelected)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // m_pictureboxActive
+            // 
+            this.m_pictureboxActive.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.m_pictureboxActive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxActive.Image")));
+            this.m_pictureboxActive.Size = new System.Drawing.Size(62, 63);
+            // 
+            // m_pictureboxInactive
+            // 
+            this.m_pictureboxInactive.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.m_pictureboxInactive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxInactive.Image")));
+            this.m_pictureboxInactive.Size = new System.Drawing.Size(62, 63);
+            // 
+            // m_pictureboxSelected
+            // 
+            this.m_pictureboxSelected.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.m_pictureboxSelected.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxSelected.Image")));
+            this.m_pictureboxSelected.Size = new System.Drawing.Size(62, 63);
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxActive)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxInactive)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxSelected)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace AlraLio.UI.Scalable.Control
+{
+    using System.Drawing;
+    using System.Resources;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Description of Button.
+    /// </summary>
+    public class BtnNextSheet : ScalableButton
+    {
+        /// <summary>
+        /// InitializeComponent runs before Init, so Init sees the picture boxes with their images,
+        /// locations and sizes already set.
+        /// </summary>
+        public BtnNextSheet()
+        {
+            InitializeComponent();
+            Init();
+        }
+
+        /// <summary>
+        /// Initialize the user interface members of the control.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(BtnNextSheet));
+            this.m_pictureboxActive.Anchor = AnchorStyles.None;
+            this.m_pictureboxActive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxActive.Image")));
+            this.m_pictureboxActive.Location = new System.Drawing.Point(337, 17);
+            this.m_pictureboxActive.Name = "m_pictureboxActive";
+            this.m_pictureboxActive.Size = new System.Drawing.Size(63, 71);
+            this.m_pictureboxActive.TabIndex = 0;
+            this.m_pictureboxActive.TabStop = false;
+            // 
+            // m_pictureboxInactive
+            // 
+            this.m_pictureboxInactive.Anchor = AnchorStyles.None;
+            this.m_pictureboxInactive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxInactive.Image")));
+            this.m_pictureboxInactive.Location = new System.Drawing.Point(178, 17);
+            this.m_pictureboxInactive.Name = "m_pictureboxInactive";
+            this.m_pictureboxInactive.Size = new System.Drawing.Size(63, 71);
+            this.m_pictureboxInactive.TabIndex = 0;
+            this.m_pictureboxInactive.TabStop = false;
+            // 
+            // m_pictureboxSelected
+            // 
+            this.m_pictureboxSelected.Anchor = AnchorStyles.None;
+            this.m_pictureboxSelected.Location = new System.Drawing.Point(17, 17);
+            this.m_pictureboxSelected.Name = "m_pictureboxSelected";
+            this.m_pictureboxSelected.Size = new System.Drawing.Size(63, 71);
+            this.m_pictureboxSelected.TabIndex = 0;
+            this.m_pictureboxSelected.TabStop = false;
+            // 
+            // BtnNextSheet
+            // 
+            this.Size = new System.Drawing.Size(63, 71);
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace AlraLio.UI.Scalable.Control
+{
+    using System.Resources;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Summary description for Button.
+    /// </summary>
+    public class BtnPageUp : ScalableButton
+    {
+        /// <summary>
+        /// InitializeComponent runs before Init, so all three state images are loaded before Init
+        /// runs.
+        /// </summary>
+        public BtnPageUp()
+        {
+            InitializeComponent();
+            Init();
+        }
+
+        /// <summary>
+        /// Initialize the user interface members of the control.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(BtnPageUp));
+            this.m_pictureboxActive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxActive.Image")));
+            this.m_pictureboxActive.Location = new System.Drawing.Point(17, 91);
+            this.m_pictureboxActive.Name = "m_pictureboxActive";
+            // 
+            // m_pictureboxInactive
+            // 
+            this.m_pictureboxInactive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxInactive.Image")));
+            this.m_pictureboxInactive.Location = new System.Drawing.Point(17, 54);
+            this.m_pictureboxInactive.Name = "m_pictureboxInactive";
+            // 
+            // m_pictureboxSelected
+            // 
+            this.m_pictureboxSelected.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxSelected.Image")));
+            this.m_pictureboxSelected.Location = new System.Drawing.Point(17, 17);
+            this.m_pictureboxSelected.Name = "m_pictureboxSelected";
+            // 
+            // BtnPageUp
+            // 
+            this.Size = new System.Drawing.Size(200, 112);
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace AlraLio.UI.Scalable.Control.Config
+{
+    using System.Drawing;
+    using System.Resources;
+    using AlraLio.UI.Scalable.Control;
+
+    public class BtnConfig3ColorTrap : ScalableButton
+    {
+        private void InitializeComponent()
+        {
+            ResourceManager resources = new System.Resources.ResourceManager(typeof(BtnConfig3ColorTrap));
+            this.m_pictureboxActive.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxActive.Image")));
+            this.m_pictureboxActive.Location = new System.Drawing.Point(337, 17);
+            this.m_pictureboxActive.Name = "m_pictureboxActive";
+
+            this.m_pictureboxInactive.Location = new System.Drawing.Point(178, 17);
+            this.m_pictureboxInactive.Name = "m_pictureboxInactive";
+
+
+            this.m_pictureboxSelected.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxSelected.Image")));
+            this.m_pictureboxSelected.Location = new System.Drawing.Point(17, 17);
+            this.m_pictureboxSelected.Name = "m_pictureboxSelected";
+        }
+
+
+        public BtnConfig3ColorTrap()
+        {
+            this.InitializeComponent();
+            Init();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlraLio.UI.VirtualKeyboard
+{
+	/// <summary>
+	/// Summary description for EKeyboardType.
+	/// </summary>
+	public enum EKeyboardType
+	{
+		SIMPLE,
+		INTERNATIONAL
+	}
+}

@@ -1,0 +1,7 @@
+namespace AlraLio.UI.VirtualKeyboard
+{
+	/// <summary>
+	/// Summary description for EnterKeyClicked.
+	/// </summary>
+    public delegate void EnterKeyClicked(string strValue);
+}
