@@ -1,14 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Text;
-using AlraLio.ATSII.Model.ManageColor;
-using AlraLio.ATSII.Model.ManageColor.TargetData;
-using AlraLio.ATSII.Model.ManageColor.Tolerance;
-using AlraLio.ATSII.UI.TargetGrid;
-using AlraLio.MTF.ATSII.UI.ManageColor.TargetGrid;
-using AlraLio.Model.ManageColor;
 using AlraLio.UI.Scalable.Form;
-using AlraLio.ATSII.UI.CaptureColor;
 
 namespace AlraLio.UI
 {

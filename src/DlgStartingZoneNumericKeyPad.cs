@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using AlraLio.UI.Scalable.Control;
 using AlraLio.UI.Scalable.Form;
-using AlraLio.ATSII.Class.ManageColor;
 using AlraLio.UI;
 
 namespace AlraLio.UI

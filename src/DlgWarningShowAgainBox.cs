@@ -125,10 +125,10 @@ namespace AlraLio.UI
             this.m_btnDoNotShowDialogAgain.TextXOffset = ((int)(resources.GetObject("m_btnDoNotShowDialogAgain.TextXOffset")));
             this.m_btnDoNotShowDialogAgain.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
             this.m_btnDoNotShowDialogAgain.Visible = ((bool)(resources.GetObject("m_btnDoNotShowDialogAgain.Visible")));
-            this.m_btnDoNotShowDialogAgain.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_7;
+            this.m_btnDoNotShowDialogAgain.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_7;
             this.m_btnDoNotShowDialogAgain.AlraLioFontSizeString = resources.GetString("m_btnDoNotShowDialogAgain.AlraLioFontSizeString");
-            this.m_btnDoNotShowDialogAgain.AlraLioFontStyle = AlraLio.UI.Scalable.Control.EFontStyle.BOLD;
-            this.m_btnDoNotShowDialogAgain.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_btnDoNotShowDialogAgain.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnDoNotShowDialogAgain.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // btnOK
             // 
@@ -156,10 +156,10 @@ namespace AlraLio.UI
             this.m_btnOK.TextXOffset = ((int)(resources.GetObject("m_btnOK.TextXOffset")));
             this.m_btnOK.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
             this.m_btnOK.Visible = ((bool)(resources.GetObject("m_btnOK.Visible")));
-            this.m_btnOK.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_14;
+            this.m_btnOK.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_14;
             this.m_btnOK.AlraLioFontSizeString = resources.GetString("m_btnOK.AlraLioFontSizeString");
-            this.m_btnOK.AlraLioFontStyle = AlraLio.UI.Scalable.Control.EFontStyle.BOLD;
-            this.m_btnOK.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_btnOK.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnOK.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnOK.Click += new System.EventHandler(this.m_btnOK_Click);
             // 
             // m_lblWarningText
@@ -186,7 +186,7 @@ namespace AlraLio.UI
             this.m_lblWarningText.Size = ((System.Drawing.Size)(resources.GetObject("m_lblWarningText.Size")));
             this.m_lblWarningText.TabIndex = ((int)(resources.GetObject("m_lblWarningText.TabIndex")));
             this.m_lblWarningText.Visible = ((bool)(resources.GetObject("m_lblWarningText.Visible")));
-            this.m_lblWarningText.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_16;
+            this.m_lblWarningText.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_16;
             // 
             // m_lblDoNotShowDialogAgain
             // 
@@ -214,9 +214,9 @@ namespace AlraLio.UI
             this.m_lblDoNotShowDialogAgain.Text = resources.GetString("m_lblDoNotShowDialogAgain.Text");
             this.m_lblDoNotShowDialogAgain.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblDoNotShowDialogAgain.TextAlign")));
             this.m_lblDoNotShowDialogAgain.Visible = ((bool)(resources.GetObject("m_lblDoNotShowDialogAgain.Visible")));
-            this.m_lblDoNotShowDialogAgain.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_16;
+            this.m_lblDoNotShowDialogAgain.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_16;
             this.m_lblDoNotShowDialogAgain.AlraLioFontSizeString = resources.GetString("m_lblDoNotShowDialogAgain.AlraLioFontSizeString");
-            this.m_lblDoNotShowDialogAgain.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_lblDoNotShowDialogAgain.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // DlgWarningShowAgainBox
             // 

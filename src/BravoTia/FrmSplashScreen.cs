@@ -121,7 +121,7 @@ namespace AlraLio.UI.BravoTia
             // The prefix is fetched from resources once and then reused for every step.
             if (string.IsNullOrEmpty(_loadingTextString))
             {
-                ResourceBundleAlraLioUI rsUI = ResourceBundleAlraLioUI.GetResourceBundleAlraLioUI();
+                var rsUI = ResourceBundleAlraLioUI.GetResourceBundleAlraLioUI();
                 _loadingTextString = rsUI.GetString("Loading...");
             }
             UpdateLabel(_loadingTextString + strCurrentItem);

@@ -4,6 +4,8 @@ using AlraLio.UI.Scalable;
 using AlraLio.UI.Scalable.Control;
 using AlraLio.Utility;
 using AlraLio.UI.BravoTia.ListBox;
+using BtnPageDown = AlraLio.UI.BravoTia.ListBox.BtnPageDown;
+using BtnPageUp = AlraLio.UI.BravoTia.ListBox.BtnPageUp;
 
 namespace AlraLio.UI.BravoTia
 {

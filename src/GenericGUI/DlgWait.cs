@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AlraLio.UI.BasicControls;
 using AlraLio.UI.Scalable.Control;
 using AlraLio.UI.BravoTia;
 
@@ -10,7 +9,7 @@ namespace GenericGUI
 	/// <summary>
 	/// Wait dialog that shows a cycling progress bar.
 	/// </summary>
-	public class DlgWait : FrmTemplate
+	public class DlgWait : AlraLio.UI.Scalable.Form.DlgTemplate
 	{
 		/// <summary> 
 		/// Required designer variable.

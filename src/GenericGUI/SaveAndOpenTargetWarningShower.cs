@@ -1,7 +1,5 @@
-using GenericGUI.Delegate;
 using System.Windows.Forms;
 using AlraLio.Localization;
-using AlraLio.UI.BasicControls.Delegate;
 using AlraLio.UI.Scalable.Form;
 
 namespace GenericGUI

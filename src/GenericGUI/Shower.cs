@@ -5,11 +5,13 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using AlraLio.Utility;
-using AlraLio.Utility.FileIO;
+using FileIO = AlraLio.Utility.FileIO;
 using AlraLio.Localization;
 using AlraLio.UI;
 using AlraLio.UI.VirtualKeyboard;
 using AlraLio.UI.BravoTia.Dialogs;
+using AlraLio.UI.Scalable.Form;
+using LibraryUI;
 
 namespace GenericGUI
 {
@@ -356,7 +358,7 @@ namespace GenericGUI
         public virtual void PopupMessageBox(String message)
         {
             this.HourglassVisible = false;
-            ShowSafeDlg(new AlraLio.UI.BravoTia.Dialogs.FrmMessageBox(message), this.m_parent);
+            ShowSafeDlg(new AlraLio.UI.Scalable.Form.DlgMessageBox(message), this.m_parent);
         }
 
         /// <summary>
@@ -464,13 +466,13 @@ namespace GenericGUI
         public virtual Form CreateOkCancelMessageBoxWithTitle(string strMessage, String strTitle)
         {
             this.HourglassVisible = false;
-            return new FrmMessageBox(strMessage, strTitle);
+            return new DlgMessageBox(strMessage, strTitle);
         }
 
         public virtual void PopupErrorMessageBox(Exception ex)
         {
             this.HourglassVisible = false;
-            ShowSafeDlg(new AlraLio.UI.BravoTia.Dialogs.FrmError(ex), this.m_parent);
+            ShowSafeDlg(new AlraLio.UI.Scalable.Form.DlgError(ex), this.m_parent);
         }
 
         /// <summary>
@@ -480,7 +482,7 @@ namespace GenericGUI
         {
             this.HourglassVisible = false;
 
-            if (ShowSafeDlg(new FrmMessageBox(strMessage, strTitle), this.m_parent) == DialogResult.OK)
+            if (ShowSafeDlg(new DlgMessageBox(strMessage, strTitle), this.m_parent) == DialogResult.OK)
             {
                 return true;
             }
@@ -561,20 +563,20 @@ namespace GenericGUI
         public virtual void PopupErrorMessageBox(string strErrorText, string strErrorDetail)
         {
             this.HourglassVisible = false;
-            ShowSafeDlg(new FrmError(strErrorText, strErrorDetail), this.m_parent);
+            ShowSafeDlg(new DlgError(strErrorText, strErrorDetail), this.m_parent);
         }
 
         public virtual void PopupErrorMessageBox(string strErrorText, string strErrorDetail, IWin32Window parent)
         {
             this.HourglassVisible = false;
-            ShowSafeDlg(new FrmError(strErrorText, strErrorDetail), parent);
+            ShowSafeDlg(new DlgError(strErrorText, strErrorDetail), parent);
         }
 
         // Display message box when there is an unexpected failure.
         public virtual void PopupMessageBoxDetails(string strTitle, string strMsgText, string strMsgDetail)
         {
             this.HourglassVisible = false;
-            ShowSafeDlg(new FrmError(strMsgText, strMsgDetail) { TitleText = strTitle }, this.m_parent);
+            ShowSafeDlg(new DlgError(strMsgText, strMsgDetail) { TitleText = strTitle }, this.m_parent);
         }
 
         /// <summary>
@@ -614,13 +616,13 @@ namespace GenericGUI
         public virtual bool PopupYesNoMessageBox(string message, string title, bool bAllowScroll)
         {
             this.HourglassVisible = false;
-            return ShowSafeDlg(FrmDecisionBox.CreateDecisionBoxYesNo(message, title, bAllowScroll), this.m_parent) == DialogResult.Yes;
+            return ShowSafeDlg(DlgDecisionBox.CreateDecisionBoxYesNo(message, title, bAllowScroll), this.m_parent) == DialogResult.Yes;
         }
 
         public virtual DialogResult PopupYesNoCancelMessageBox(string message, string title)
         {
             this.HourglassVisible = false;
-            return ShowSafeDlg(FrmDecisionBox.CreateDecisionBoxYesNoCancel(message, title), this.m_parent);
+            return ShowSafeDlg(DlgDecisionBox.CreateDecisionBoxYesNoCancel(message, title), this.m_parent);
         }
 
         public virtual DialogResult PopupDialogAndBlock(Form form)
@@ -642,14 +644,14 @@ namespace GenericGUI
 
         public static void PopupMessageBox(string strMessage, string strTitle)
         {
-            ShowSafeDlg(new AlraLio.UI.BravoTia.Dialogs.FrmMessageBox(strMessage, strTitle), null);
+            ShowSafeDlg(new AlraLio.UI.Scalable.Form.DlgMessageBox(strMessage, strTitle), null);
         }
 
         // Display message box when there is an unexpected failure.
         public static void PopupErrorMessageBox(string strMessage, Exception ex)
         {
             // ex must not be null. Only its stack trace goes into the detail text.
-            ShowSafeDlg(new FrmError(strMessage, ex.StackTrace), null);
+            ShowSafeDlg(new DlgError(strMessage, ex.StackTrace), null);
         }
 
         /// <summary>
@@ -657,14 +659,14 @@ namespace GenericGUI
         /// </summary>
         public static void PopupErrorMessageBoxNoOwner(string strMessage, string strDetails)
         {
-            ShowSafeDlg(new FrmError(strMessage, strDetails), null);
+            ShowSafeDlg(new DlgError(strMessage, strDetails), null);
         }
 
         //PopupXYZ without errorprovider-check (usable for smallest item names like "A1B1")
         public virtual String PopupInputDialog(String strTitle)
         {
             this.HourglassVisible = false;
-            FrmEditName frm = new FrmEditName();
+            FrmChangeName frm = new FrmChangeName();
             frm.TitleText = strTitle;
 
             DialogResult result = ShowSafeDlg(frm, this.m_parent);
@@ -682,7 +684,7 @@ namespace GenericGUI
         public virtual String PopupInputDialog(String strTitle, String strInputName)
         {
             this.HourglassVisible = false;
-            FrmEditName frm = new FrmEditName();
+            FrmChangeName frm = new FrmChangeName();
             frm.TitleText = strTitle;
             frm.ItemName = strInputName;
             frm.EnableOKButton();

@@ -8,7 +8,7 @@ using AlraLio.UI.Scalable.Control;
 
 namespace LibraryUI
 {
-	public class FrmChangeName : DlgTemplate
+	public class FrmChangeName : DlgTemplate, INameUserControl
 	{
 		private NameUserControl m_nameUserControl;
 		private BtnKeyDoubleWidthGray m_btnDone;
@@ -178,6 +178,27 @@ namespace LibraryUI
 				return m_nameUserControl;
 			}
 		}
+		public string ItemName
+		{
+			get { return m_nameUserControl.ItemName; }
+			set { m_nameUserControl.ItemName = value; }
+		}
+
+		public string KeyboardTitle
+		{
+			set { m_nameUserControl.KeyboardTitle = value; }
+		}
+
+		public Form UserControlForm
+		{
+			get { return this; }
+		}
+
+		public void HighlightName()
+		{
+			m_nameUserControl.HighlightName();
+		}
+
 		public virtual void EnableOKButton()
 		{
 			this.m_btnDone.Enabled = true;

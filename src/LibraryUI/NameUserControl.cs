@@ -5,6 +5,7 @@ using AlraLio.UI;
 using AlraLio.UI.Scalable.Control;
 using AlraLio.UI.BravoTia.Buttons;
 using AlraLio.Utility;
+using BtnEditBox = AlraLio.UI.BravoTia.Buttons.BtnEditBox;
 
 namespace LibraryUI
 {
@@ -100,6 +101,11 @@ namespace LibraryUI
             // differ.
             get { return m_btnEditBoxName.GetValue(); }
             set { m_btnEditBoxName.Text = value; }
+        }
+
+        public string KeyboardTitle
+        {
+            set { m_btnEditBoxName.KeyboardTitle = value; }
         }
 
         public virtual bool ItemNameTextBoxEnabled

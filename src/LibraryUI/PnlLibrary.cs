@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using AlraLio.UI.BasicControls;
 using AlraLio.UI.Scalable.Control;
 using AlraLio.Utility;
 using System.Collections.Generic;
@@ -15,11 +14,18 @@ namespace LibraryUI
     /// </summary>
     public class PnlLibrary : ScalablePanel, ILibraryUserControl
     {
-        private ScalableListBox _lstBox;
+        private AlraLio.UI.BravoTia.ListBox.ScalableListBox _lstBox;
 
         public event Action<int> SelectedIndexChanged;
 
         private readonly IList<ListBoxItem> _listBoxItems = new List<ListBoxItem>();
+
+        private readonly LibraryEventHandler _libraryEventHandler = new LibraryEventHandler();
+
+        public LibraryEventHandler GetLibraryEventHandler()
+        {
+            return _libraryEventHandler;
+        }
 
         public PnlLibrary()
         {

@@ -31,7 +31,7 @@ namespace LibraryUI
 		/// </summary>
 		private static INameUserControl CreateNameUserControl(string title, string initialName, bool launchEditBoxOnLoad, bool setDoneButtonText, string doneButtonText)
 		{
-			FrmEditName pnlCommName = new FrmEditName { TitleText = title, LaunchEditBoxOnLoad = launchEditBoxOnLoad, KeyboardTitle = title };
+			FrmChangeName pnlCommName = new FrmChangeName { TitleText = title, LaunchEditBoxOnLoad = launchEditBoxOnLoad, KeyboardTitle = title };
 			if (setDoneButtonText)
 			{
 				pnlCommName.SetDoneButtonText(doneButtonText);
@@ -44,7 +44,7 @@ namespace LibraryUI
 
 		private static INameUserControl CreateNameUserControl(string title, string initialName, string keyboardTitle, bool launchEditBoxOnLoad, bool setDoneButtonText, string doneButtonText)
 		{
-			FrmEditName pnlCommName = new FrmEditName { TitleText = title, LaunchEditBoxOnLoad = launchEditBoxOnLoad, KeyboardTitle = keyboardTitle };
+			FrmChangeName pnlCommName = new FrmChangeName { TitleText = title, LaunchEditBoxOnLoad = launchEditBoxOnLoad, KeyboardTitle = keyboardTitle };
 			if (setDoneButtonText)
 			{
 				pnlCommName.SetDoneButtonText(doneButtonText);

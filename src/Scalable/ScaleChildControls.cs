@@ -8,9 +8,9 @@ namespace AlraLio.UI.Scalable
     /// </summary>
     public class ScaleChildControls
     {
-        public static void Scale(Control.ControlCollection controls)
+        public static void Scale(System.Windows.Forms.Control.ControlCollection controls)
         {
-            foreach (Control control in controls)
+            foreach (System.Windows.Forms.Control control in controls)
             {
                 if (control is IScalable)
                 {
@@ -22,9 +22,9 @@ namespace AlraLio.UI.Scalable
         /// <summary>
         /// Controls that do not implement IScalable are skipped in both methods.
         /// </summary>
-        public static void SaveCurrentLocationAsOriginal(Control.ControlCollection controls)
+        public static void SaveCurrentLocationAsOriginal(System.Windows.Forms.Control.ControlCollection controls)
         {
-            foreach (Control control in controls)
+            foreach (System.Windows.Forms.Control control in controls)
             {
                 if (control is IScalable)
                 {

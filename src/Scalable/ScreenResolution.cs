@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using AlraLioMessageBox=AlraLio.UI.BravoTia.UserMessages.MessageBox;
 using System.Windows.Forms;
 
 namespace AlraLio.UI.Scalable

@@ -112,7 +112,7 @@ namespace AlraLio.UI.SeriesHolder
             // width.
             g.FillRectangle(RectBrush, m_iPadding, 0, iRecWidth - 2 * m_iPadding, iRecHeight - m_iPenSize);
             PainterUtility.PaintString(strboxText, TextColor, new System.Drawing.Rectangle(0, 0, iRecWidth, iRecHeight),
-                AlraLio.UI.Scalable.Control.EFontSize.SIZE_12, g);
+                AlraLio.UI.EFontSize.SIZE_12, g);
         }
         #endregion
     }

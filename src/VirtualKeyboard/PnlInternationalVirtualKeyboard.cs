@@ -494,9 +494,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnBackspace.TextXOffset = ((int)(resources.GetObject("m_btnBackspace.TextXOffset")));
 				this.m_btnBackspace.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnBackspace.Visible = ((bool)(resources.GetObject("m_btnBackspace.Visible")));
-				this.m_btnBackspace.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnBackspace.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnBackspace.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnBackspace.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnBackspace.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnBackspace.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnBackspace.Click += new System.EventHandler(this.m_btnBackspace_Click);
 				// 
 				// m_btnCancel
@@ -525,9 +525,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnCancel.TextXOffset = ((int)(resources.GetObject("m_btnCancel.TextXOffset")));
 				this.m_btnCancel.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnCancel.Visible = ((bool)(resources.GetObject("m_btnCancel.Visible")));
-				this.m_btnCancel.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_6;
-				this.m_btnCancel.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnCancel.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnCancel.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_6;
+				this.m_btnCancel.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnCancel.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnCancel.Click += new System.EventHandler(this.m_btnCancel_Click);
 				// 
 				// m_btn1
@@ -557,9 +557,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn1.TextXOffset = ((int)(resources.GetObject("m_btn1.TextXOffset")));
 				this.m_btn1.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn1.Visible = ((bool)(resources.GetObject("m_btn1.Visible")));
-				this.m_btn1.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn1.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn1.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn1.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn1.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn1.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn1.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn2
@@ -589,9 +589,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn2.TextXOffset = ((int)(resources.GetObject("m_btn2.TextXOffset")));
 				this.m_btn2.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn2.Visible = ((bool)(resources.GetObject("m_btn2.Visible")));
-				this.m_btn2.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn2.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn2.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn2.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn2.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn2.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn2.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn3
@@ -621,9 +621,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn3.TextXOffset = ((int)(resources.GetObject("m_btn3.TextXOffset")));
 				this.m_btn3.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn3.Visible = ((bool)(resources.GetObject("m_btn3.Visible")));
-				this.m_btn3.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn3.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn3.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn3.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn3.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn3.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn3.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn6
@@ -653,9 +653,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn6.TextXOffset = ((int)(resources.GetObject("m_btn6.TextXOffset")));
 				this.m_btn6.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn6.Visible = ((bool)(resources.GetObject("m_btn6.Visible")));
-				this.m_btn6.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn6.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn6.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn6.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn6.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn6.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn6.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn5
@@ -685,9 +685,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn5.TextXOffset = ((int)(resources.GetObject("m_btn5.TextXOffset")));
 				this.m_btn5.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn5.Visible = ((bool)(resources.GetObject("m_btn5.Visible")));
-				this.m_btn5.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn5.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn5.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn5.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn5.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn5.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn5.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn4
@@ -717,9 +717,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn4.TextXOffset = ((int)(resources.GetObject("m_btn4.TextXOffset")));
 				this.m_btn4.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn4.Visible = ((bool)(resources.GetObject("m_btn4.Visible")));
-				this.m_btn4.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn4.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn4.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn4.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn4.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn4.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn4.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn9
@@ -749,9 +749,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn9.TextXOffset = ((int)(resources.GetObject("m_btn9.TextXOffset")));
 				this.m_btn9.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn9.Visible = ((bool)(resources.GetObject("m_btn9.Visible")));
-				this.m_btn9.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn9.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn9.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn9.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn9.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn9.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn9.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn8
@@ -781,9 +781,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn8.TextXOffset = ((int)(resources.GetObject("m_btn8.TextXOffset")));
 				this.m_btn8.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn8.Visible = ((bool)(resources.GetObject("m_btn8.Visible")));
-				this.m_btn8.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn8.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn8.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn8.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn8.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn8.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn8.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn7
@@ -813,9 +813,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn7.TextXOffset = ((int)(resources.GetObject("m_btn7.TextXOffset")));
 				this.m_btn7.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn7.Visible = ((bool)(resources.GetObject("m_btn7.Visible")));
-				this.m_btn7.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn7.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn7.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn7.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn7.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn7.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn7.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btn0
@@ -845,9 +845,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btn0.TextXOffset = ((int)(resources.GetObject("m_btn0.TextXOffset")));
 				this.m_btn0.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btn0.Visible = ((bool)(resources.GetObject("m_btn0.Visible")));
-				this.m_btn0.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btn0.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btn0.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btn0.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btn0.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btn0.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btn0.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnSpace
@@ -877,9 +877,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnSpace.TextXOffset = ((int)(resources.GetObject("m_btnSpace.TextXOffset")));
 				this.m_btnSpace.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnSpace.Visible = ((bool)(resources.GetObject("m_btnSpace.Visible")));
-				this.m_btnSpace.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnSpace.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnSpace.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnSpace.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnSpace.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnSpace.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnSpace.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnMinus
@@ -909,9 +909,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnMinus.TextXOffset = ((int)(resources.GetObject("m_btnMinus.TextXOffset")));
 				this.m_btnMinus.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnMinus.Visible = ((bool)(resources.GetObject("m_btnMinus.Visible")));
-				this.m_btnMinus.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnMinus.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnMinus.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnMinus.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnMinus.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnMinus.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnMinus.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnEqual
@@ -941,9 +941,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnEqual.TextXOffset = ((int)(resources.GetObject("m_btnEqual.TextXOffset")));
 				this.m_btnEqual.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnEqual.Visible = ((bool)(resources.GetObject("m_btnEqual.Visible")));
-				this.m_btnEqual.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnEqual.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnEqual.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnEqual.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnEqual.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnEqual.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnEqual.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnBackTick
@@ -973,9 +973,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnBackTick.TextXOffset = ((int)(resources.GetObject("m_btnBackTick.TextXOffset")));
 				this.m_btnBackTick.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnBackTick.Visible = ((bool)(resources.GetObject("m_btnBackTick.Visible")));
-				this.m_btnBackTick.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnBackTick.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnBackTick.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnBackTick.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnBackTick.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnBackTick.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnBackTick.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnP
@@ -1005,9 +1005,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnP.TextXOffset = ((int)(resources.GetObject("m_btnP.TextXOffset")));
 				this.m_btnP.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnP.Visible = ((bool)(resources.GetObject("m_btnP.Visible")));
-				this.m_btnP.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnP.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnP.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnP.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnP.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnP.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnP.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnO
@@ -1037,9 +1037,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnO.TextXOffset = ((int)(resources.GetObject("m_btnO.TextXOffset")));
 				this.m_btnO.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnO.Visible = ((bool)(resources.GetObject("m_btnO.Visible")));
-				this.m_btnO.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnO.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnO.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnO.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnO.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnO.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnO.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnI
@@ -1069,9 +1069,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnI.TextXOffset = ((int)(resources.GetObject("m_btnI.TextXOffset")));
 				this.m_btnI.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnI.Visible = ((bool)(resources.GetObject("m_btnI.Visible")));
-				this.m_btnI.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnI.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnI.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnI.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnI.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnI.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnI.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnU
@@ -1101,9 +1101,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnU.TextXOffset = ((int)(resources.GetObject("m_btnU.TextXOffset")));
 				this.m_btnU.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnU.Visible = ((bool)(resources.GetObject("m_btnU.Visible")));
-				this.m_btnU.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnU.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnU.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnU.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnU.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnU.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnU.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnY
@@ -1133,9 +1133,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnY.TextXOffset = ((int)(resources.GetObject("m_btnY.TextXOffset")));
 				this.m_btnY.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnY.Visible = ((bool)(resources.GetObject("m_btnY.Visible")));
-				this.m_btnY.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnY.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnY.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnY.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnY.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnY.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnY.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnT
@@ -1165,9 +1165,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnT.TextXOffset = ((int)(resources.GetObject("m_btnT.TextXOffset")));
 				this.m_btnT.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnT.Visible = ((bool)(resources.GetObject("m_btnT.Visible")));
-				this.m_btnT.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnT.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnT.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnT.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnT.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnT.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnT.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnR
@@ -1197,9 +1197,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnR.TextXOffset = ((int)(resources.GetObject("m_btnR.TextXOffset")));
 				this.m_btnR.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnR.Visible = ((bool)(resources.GetObject("m_btnR.Visible")));
-				this.m_btnR.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnR.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnR.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnR.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnR.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnR.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnR.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnE
@@ -1229,9 +1229,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnE.TextXOffset = ((int)(resources.GetObject("m_btnE.TextXOffset")));
 				this.m_btnE.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnE.Visible = ((bool)(resources.GetObject("m_btnE.Visible")));
-				this.m_btnE.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnE.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnE.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnE.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnE.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnE.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnE.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnW
@@ -1261,9 +1261,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnW.TextXOffset = ((int)(resources.GetObject("m_btnW.TextXOffset")));
 				this.m_btnW.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnW.Visible = ((bool)(resources.GetObject("m_btnW.Visible")));
-				this.m_btnW.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnW.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnW.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnW.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnW.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnW.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnW.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnQ
@@ -1293,9 +1293,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnQ.TextXOffset = ((int)(resources.GetObject("m_btnQ.TextXOffset")));
 				this.m_btnQ.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnQ.Visible = ((bool)(resources.GetObject("m_btnQ.Visible")));
-				this.m_btnQ.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnQ.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnQ.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnQ.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnQ.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnQ.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnQ.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnSlash
@@ -1325,9 +1325,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnSlash.TextXOffset = ((int)(resources.GetObject("m_btnSlash.TextXOffset")));
 				this.m_btnSlash.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnSlash.Visible = ((bool)(resources.GetObject("m_btnSlash.Visible")));
-				this.m_btnSlash.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnSlash.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnSlash.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnSlash.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnSlash.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnSlash.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnSlash.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnRightBracket
@@ -1357,9 +1357,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnRightBracket.TextXOffset = ((int)(resources.GetObject("m_btnRightBracket.TextXOffset")));
 				this.m_btnRightBracket.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnRightBracket.Visible = ((bool)(resources.GetObject("m_btnRightBracket.Visible")));
-				this.m_btnRightBracket.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnRightBracket.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnRightBracket.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnRightBracket.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnRightBracket.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnRightBracket.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnRightBracket.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnLeftBracket
@@ -1389,9 +1389,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnLeftBracket.TextXOffset = ((int)(resources.GetObject("m_btnLeftBracket.TextXOffset")));
 				this.m_btnLeftBracket.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnLeftBracket.Visible = ((bool)(resources.GetObject("m_btnLeftBracket.Visible")));
-				this.m_btnLeftBracket.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnLeftBracket.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnLeftBracket.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnLeftBracket.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnLeftBracket.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnLeftBracket.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnLeftBracket.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnLeftShift
@@ -1421,9 +1421,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnLeftShift.TextXOffset = ((int)(resources.GetObject("m_btnLeftShift.TextXOffset")));
 				this.m_btnLeftShift.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnLeftShift.Visible = ((bool)(resources.GetObject("m_btnLeftShift.Visible")));
-				this.m_btnLeftShift.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnLeftShift.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnLeftShift.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnLeftShift.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnLeftShift.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnLeftShift.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnLeftShift.Click += new System.EventHandler(this.ShiftClicked);
 				// 
 				// m_btnBackSlash
@@ -1453,9 +1453,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnBackSlash.TextXOffset = ((int)(resources.GetObject("m_btnBackSlash.TextXOffset")));
 				this.m_btnBackSlash.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnBackSlash.Visible = ((bool)(resources.GetObject("m_btnBackSlash.Visible")));
-				this.m_btnBackSlash.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnBackSlash.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnBackSlash.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnBackSlash.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnBackSlash.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnBackSlash.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnBackSlash.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnPeriod
@@ -1485,9 +1485,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnPeriod.TextXOffset = ((int)(resources.GetObject("m_btnPeriod.TextXOffset")));
 				this.m_btnPeriod.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnPeriod.Visible = ((bool)(resources.GetObject("m_btnPeriod.Visible")));
-				this.m_btnPeriod.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnPeriod.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnPeriod.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnPeriod.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnPeriod.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnPeriod.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnPeriod.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnComma
@@ -1517,9 +1517,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnComma.TextXOffset = ((int)(resources.GetObject("m_btnComma.TextXOffset")));
 				this.m_btnComma.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnComma.Visible = ((bool)(resources.GetObject("m_btnComma.Visible")));
-				this.m_btnComma.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnComma.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnComma.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnComma.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnComma.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnComma.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnComma.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnM
@@ -1549,9 +1549,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnM.TextXOffset = ((int)(resources.GetObject("m_btnM.TextXOffset")));
 				this.m_btnM.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnM.Visible = ((bool)(resources.GetObject("m_btnM.Visible")));
-				this.m_btnM.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnM.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnM.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnM.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnM.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnM.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnM.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnN
@@ -1581,9 +1581,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnN.TextXOffset = ((int)(resources.GetObject("m_btnN.TextXOffset")));
 				this.m_btnN.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnN.Visible = ((bool)(resources.GetObject("m_btnN.Visible")));
-				this.m_btnN.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnN.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnN.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnN.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnN.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnN.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnN.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnB
@@ -1613,9 +1613,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnB.TextXOffset = ((int)(resources.GetObject("m_btnB.TextXOffset")));
 				this.m_btnB.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnB.Visible = ((bool)(resources.GetObject("m_btnB.Visible")));
-				this.m_btnB.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnB.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnB.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnB.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnB.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnB.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnB.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnV
@@ -1645,9 +1645,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnV.TextXOffset = ((int)(resources.GetObject("m_btnV.TextXOffset")));
 				this.m_btnV.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnV.Visible = ((bool)(resources.GetObject("m_btnV.Visible")));
-				this.m_btnV.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnV.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnV.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnV.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnV.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnV.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnV.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnC
@@ -1677,9 +1677,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnC.TextXOffset = ((int)(resources.GetObject("m_btnC.TextXOffset")));
 				this.m_btnC.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnC.Visible = ((bool)(resources.GetObject("m_btnC.Visible")));
-				this.m_btnC.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnC.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnC.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnC.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnC.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnC.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnC.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnX
@@ -1709,9 +1709,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnX.TextXOffset = ((int)(resources.GetObject("m_btnX.TextXOffset")));
 				this.m_btnX.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnX.Visible = ((bool)(resources.GetObject("m_btnX.Visible")));
-				this.m_btnX.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnX.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnX.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnX.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnX.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnX.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnX.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnZ
@@ -1741,9 +1741,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnZ.TextXOffset = ((int)(resources.GetObject("m_btnZ.TextXOffset")));
 				this.m_btnZ.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnZ.Visible = ((bool)(resources.GetObject("m_btnZ.Visible")));
-				this.m_btnZ.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnZ.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnZ.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnZ.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnZ.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnZ.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnZ.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnRightShift
@@ -1773,9 +1773,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnRightShift.TextXOffset = ((int)(resources.GetObject("m_btnRightShift.TextXOffset")));
 				this.m_btnRightShift.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnRightShift.Visible = ((bool)(resources.GetObject("m_btnRightShift.Visible")));
-				this.m_btnRightShift.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnRightShift.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnRightShift.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnRightShift.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnRightShift.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnRightShift.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnRightShift.Click += new System.EventHandler(this.ShiftClicked);
 				// 
 				// m_btnTick
@@ -1805,9 +1805,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnTick.TextXOffset = ((int)(resources.GetObject("m_btnTick.TextXOffset")));
 				this.m_btnTick.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnTick.Visible = ((bool)(resources.GetObject("m_btnTick.Visible")));
-				this.m_btnTick.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnTick.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnTick.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnTick.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnTick.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnTick.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnTick.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnSemiColon
@@ -1837,9 +1837,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnSemiColon.TextXOffset = ((int)(resources.GetObject("m_btnSemiColon.TextXOffset")));
 				this.m_btnSemiColon.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnSemiColon.Visible = ((bool)(resources.GetObject("m_btnSemiColon.Visible")));
-				this.m_btnSemiColon.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnSemiColon.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnSemiColon.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnSemiColon.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnSemiColon.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnSemiColon.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnSemiColon.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnL
@@ -1869,9 +1869,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnL.TextXOffset = ((int)(resources.GetObject("m_btnL.TextXOffset")));
 				this.m_btnL.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnL.Visible = ((bool)(resources.GetObject("m_btnL.Visible")));
-				this.m_btnL.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnL.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnL.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnL.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnL.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnL.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnL.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnK
@@ -1901,9 +1901,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnK.TextXOffset = ((int)(resources.GetObject("m_btnK.TextXOffset")));
 				this.m_btnK.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnK.Visible = ((bool)(resources.GetObject("m_btnK.Visible")));
-				this.m_btnK.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnK.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnK.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnK.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnK.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnK.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnK.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnJ
@@ -1933,9 +1933,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnJ.TextXOffset = ((int)(resources.GetObject("m_btnJ.TextXOffset")));
 				this.m_btnJ.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnJ.Visible = ((bool)(resources.GetObject("m_btnJ.Visible")));
-				this.m_btnJ.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnJ.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnJ.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnJ.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnJ.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnJ.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnJ.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnH
@@ -1965,9 +1965,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnH.TextXOffset = ((int)(resources.GetObject("m_btnH.TextXOffset")));
 				this.m_btnH.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnH.Visible = ((bool)(resources.GetObject("m_btnH.Visible")));
-				this.m_btnH.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnH.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnH.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnH.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnH.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnH.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnH.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnG
@@ -1997,9 +1997,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnG.TextXOffset = ((int)(resources.GetObject("m_btnG.TextXOffset")));
 				this.m_btnG.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnG.Visible = ((bool)(resources.GetObject("m_btnG.Visible")));
-				this.m_btnG.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnG.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnG.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnG.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnG.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnG.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnG.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnF
@@ -2029,9 +2029,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnF.TextXOffset = ((int)(resources.GetObject("m_btnF.TextXOffset")));
 				this.m_btnF.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnF.Visible = ((bool)(resources.GetObject("m_btnF.Visible")));
-				this.m_btnF.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnF.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnF.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnF.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnF.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnF.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnF.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnD
@@ -2061,9 +2061,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnD.TextXOffset = ((int)(resources.GetObject("m_btnD.TextXOffset")));
 				this.m_btnD.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnD.Visible = ((bool)(resources.GetObject("m_btnD.Visible")));
-				this.m_btnD.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnD.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnD.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnD.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnD.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnD.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnD.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnS
@@ -2093,9 +2093,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnS.TextXOffset = ((int)(resources.GetObject("m_btnS.TextXOffset")));
 				this.m_btnS.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnS.Visible = ((bool)(resources.GetObject("m_btnS.Visible")));
-				this.m_btnS.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnS.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnS.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnS.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnS.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnS.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnS.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnA
@@ -2125,9 +2125,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnA.TextXOffset = ((int)(resources.GetObject("m_btnA.TextXOffset")));
 				this.m_btnA.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnA.Visible = ((bool)(resources.GetObject("m_btnA.Visible")));
-				this.m_btnA.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnA.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnA.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnA.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnA.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnA.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnA.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnEnter
@@ -2157,9 +2157,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnEnter.TextXOffset = ((int)(resources.GetObject("m_btnEnter.TextXOffset")));
 				this.m_btnEnter.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnEnter.Visible = ((bool)(resources.GetObject("m_btnEnter.Visible")));
-				this.m_btnEnter.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnEnter.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnEnter.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnEnter.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnEnter.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnEnter.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnEnter.Click += new System.EventHandler(this.m_btnEnter_Click);
 				// 
 				// m_btnControlAltLeft
@@ -2189,9 +2189,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnControlAltLeft.TextXOffset = ((int)(resources.GetObject("m_btnControlAltLeft.TextXOffset")));
 				this.m_btnControlAltLeft.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnControlAltLeft.Visible = ((bool)(resources.GetObject("m_btnControlAltLeft.Visible")));
-				this.m_btnControlAltLeft.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_16;
-				this.m_btnControlAltLeft.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnControlAltLeft.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnControlAltLeft.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_16;
+				this.m_btnControlAltLeft.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnControlAltLeft.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnControlAltLeft.Click += new System.EventHandler(this.CtrlAltClicked);
 				// 
 				// m_btnRight
@@ -2221,9 +2221,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnRight.TextXOffset = ((int)(resources.GetObject("m_btnRight.TextXOffset")));
 				this.m_btnRight.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnRight.Visible = ((bool)(resources.GetObject("m_btnRight.Visible")));
-				this.m_btnRight.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnRight.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnRight.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnRight.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnRight.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnRight.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnRight.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnLeft
@@ -2253,9 +2253,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnLeft.TextXOffset = ((int)(resources.GetObject("m_btnLeft.TextXOffset")));
 				this.m_btnLeft.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnLeft.Visible = ((bool)(resources.GetObject("m_btnLeft.Visible")));
-				this.m_btnLeft.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_btnLeft.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnLeft.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnLeft.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_btnLeft.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnLeft.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnLeft.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnControlAltRight
@@ -2285,9 +2285,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnControlAltRight.TextXOffset = ((int)(resources.GetObject("m_btnControlAltRight.TextXOffset")));
 				this.m_btnControlAltRight.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnControlAltRight.Visible = ((bool)(resources.GetObject("m_btnControlAltRight.Visible")));
-				this.m_btnControlAltRight.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_16;
-				this.m_btnControlAltRight.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnControlAltRight.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnControlAltRight.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_16;
+				this.m_btnControlAltRight.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnControlAltRight.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnControlAltRight.Click += new System.EventHandler(this.CtrlAltClicked);
 				// 
 				// m_btnUp
@@ -2317,9 +2317,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnUp.TextXOffset = ((int)(resources.GetObject("m_btnUp.TextXOffset")));
 				this.m_btnUp.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnUp.Visible = ((bool)(resources.GetObject("m_btnUp.Visible")));
-				this.m_btnUp.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_6;
-				this.m_btnUp.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnUp.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnUp.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_6;
+				this.m_btnUp.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnUp.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnUp.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_btnDown
@@ -2349,9 +2349,9 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_btnDown.TextXOffset = ((int)(resources.GetObject("m_btnDown.TextXOffset")));
 				this.m_btnDown.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 				this.m_btnDown.Visible = ((bool)(resources.GetObject("m_btnDown.Visible")));
-				this.m_btnDown.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_6;
-				this.m_btnDown.AlraLioFontStyle = AlraLio.UI.FontResource.EFontStyle.BOLD;
-				this.m_btnDown.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_btnDown.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_6;
+				this.m_btnDown.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+				this.m_btnDown.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				this.m_btnDown.Click += new System.EventHandler(this.CharacterClicked);
 				// 
 				// m_lblTitle
@@ -2380,8 +2380,8 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_lblTitle.Text = resources.GetString("m_lblTitle.Text");
 				this.m_lblTitle.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblTitle.TextAlign")));
 				this.m_lblTitle.Visible = ((bool)(resources.GetObject("m_lblTitle.Visible")));
-				this.m_lblTitle.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_16;
-				this.m_lblTitle.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_lblTitle.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_16;
+				this.m_lblTitle.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				// 
 				// m_textBoxInput
 				// 
@@ -2408,8 +2408,8 @@ namespace AlraLio.UI.VirtualKeyboard
 				this.m_textBoxInput.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("m_textBoxInput.TextAlign")));
 				this.m_textBoxInput.Visible = ((bool)(resources.GetObject("m_textBoxInput.Visible")));
 				this.m_textBoxInput.WordWrap = ((bool)(resources.GetObject("m_textBoxInput.WordWrap")));
-				this.m_textBoxInput.AlraLioFontSize = AlraLio.UI.FontResource.EFontSize.SIZE_18;
-				this.m_textBoxInput.AlraLioFontType = AlraLio.UI.FontResource.EFontType.SYSTEM;
+				this.m_textBoxInput.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_18;
+				this.m_textBoxInput.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 				// 
 				// PnlInternationalVirtualKeyboard
 				// 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using AlraLio.Localization.Forms;
 using AlraLio.UI.Scalable.Control;
 
 

@@ -98,9 +98,9 @@ namespace AlraLio.UI.BravoTia.Buttons
             // 
             this.Font = new System.Drawing.Font("Arial", 11F);            
             this.Size = new System.Drawing.Size(186, 44);
-            this.AlraLioFontSize = AlraLio.EFontSize.SIZE_11;
+            this.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
             this.AlraLioFontSizeString = "SIZE_11";
-            this.AlraLioFontStyle = AlraLio.EFontStyle.REGULAR;
+            this.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
             ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxActive)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxInactive)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_pictureboxSelected)).EndInit();

@@ -65,10 +65,10 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._message.Size = new System.Drawing.Size(655, 172);
             this._message.TabIndex = 20;
             this._message.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this._message.AlraLioFontSize = AlraLio.EFontSize.SIZE_14;
+            this._message.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_14;
             this._message.AlraLioFontSizeString = "SIZE_14";
-            this._message.AlraLioFontStyle = AlraLio.EFontStyle.REGULAR;
-            this._message.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._message.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this._message.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             //
             // _btnOk
             //
@@ -88,10 +88,10 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._btnOk.Text = "OK";
             this._btnOk.TextVerticalCentered = true;
             this._btnOk.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnOk.AlraLioFontSize = AlraLio.EFontSize.SIZE_11;
+            this._btnOk.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
             this._btnOk.AlraLioFontSizeString = "SIZE_11";
-            this._btnOk.AlraLioFontStyle = AlraLio.EFontStyle.REGULAR;
-            this._btnOk.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._btnOk.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this._btnOk.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this._btnOk.Click += new System.EventHandler(this.OnOkClicked);
 
             // 

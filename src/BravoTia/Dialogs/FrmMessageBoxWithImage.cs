@@ -16,7 +16,7 @@ namespace AlraLio.UI.BravoTia.Dialogs
     /// 
     /// Made to be called from main thread
     /// </summary>
-    public partial class FrmMessageBoxWithImage : FrmTemplate
+    public partial class FrmMessageBoxWithImage : AlraLio.UI.Scalable.Form.DlgTemplate
     {
 
         #region Constructor(s)

@@ -1,5 +1,6 @@
 namespace AlraLio.UI.BravoTia.Dialogs
 {
+    using AlraLio.UI.BravoTia.Buttons;
     partial class FrmScoringOptions
     {
         private System.ComponentModel.IContainer components = null;

@@ -6,7 +6,7 @@ using AlraLio.UI.BravoTia.Dialogs;
 
 namespace AlraLio.UI.BravoTia.Dialogs
 {
-    public partial class FrmScoringOptions : FrmTemplate
+    public partial class FrmScoringOptions : AlraLio.UI.Scalable.Form.DlgTemplate
     {
         bool ISOScoring
         {

@@ -46,7 +46,7 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._txtbxMessage.BackGroundImageUnSelected = null;
             this._txtbxMessage.Name = "_txtbxMessage";
             this._txtbxMessage.Selected = false;
-            this._txtbxMessage.AlraLioFontSize = AlraLio.EFontSize.SIZE_14;
+            this._txtbxMessage.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_14;
             //
             // _lblDoNotShowAgain
             //
@@ -57,9 +57,9 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._lblDoNotShowAgain.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblDoNotShowAgain.Name = "_lblDoNotShowAgain";
             this._lblDoNotShowAgain.PaintBorder = false;
-            this._lblDoNotShowAgain.AlraLioFontSize = AlraLio.EFontSize.SIZE_11;
-            this._lblDoNotShowAgain.AlraLioFontStyle = AlraLio.EFontStyle.REGULAR;
-            this._lblDoNotShowAgain.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._lblDoNotShowAgain.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
+            this._lblDoNotShowAgain.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this._lblDoNotShowAgain.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             //
             // _ckbxDoNotShowAgain
             //
@@ -85,9 +85,9 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._btnOk.Selected = false;            
             this._btnOk.TextVerticalCentered = true;
             this._btnOk.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnOk.AlraLioFontSize = AlraLio.EFontSize.SIZE_11;
-            this._btnOk.AlraLioFontStyle = AlraLio.EFontStyle.REGULAR;
-            this._btnOk.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._btnOk.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
+            this._btnOk.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this._btnOk.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this._btnOk.Click += new System.EventHandler(this.OnOkClicked);
 
             // 

@@ -4,7 +4,7 @@ using AlraLio.UI.BravoTia.Buttons;
 
 namespace AlraLio.UI.BravoTia.Dialogs
 {
-    public partial class FrmWarningShowAgain : FrmTemplate
+    public partial class FrmWarningShowAgain : AlraLio.UI.Scalable.Form.DlgTemplate
     {
         #region Constructor(s)
 

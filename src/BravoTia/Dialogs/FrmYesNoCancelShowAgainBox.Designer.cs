@@ -47,7 +47,7 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._txtbxMessage.BackGroundImageUnSelected = null;
             this._txtbxMessage.Name = "_txtbxMessage";
             this._txtbxMessage.Selected = false;
-            this._txtbxMessage.AlraLioFontSize = AlraLio.EFontSize.SIZE_14;
+            this._txtbxMessage.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_14;
             //
             // _lblDoForAllConflicts
             //
@@ -58,9 +58,9 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._lblDoForAllConflicts.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblDoForAllConflicts.Name = "_lblDoForAllConflicts";
             this._lblDoForAllConflicts.PaintBorder = false;
-            this._lblDoForAllConflicts.AlraLioFontSize = AlraLio.EFontSize.SIZE_11;
-            this._lblDoForAllConflicts.AlraLioFontStyle = AlraLio.EFontStyle.REGULAR;
-            this._lblDoForAllConflicts.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._lblDoForAllConflicts.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
+            this._lblDoForAllConflicts.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this._lblDoForAllConflicts.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             //
             // _ckbxDoThisForAllConflicts
             //
@@ -86,9 +86,9 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._btnYes.Selected = false;
             this._btnYes.TextVerticalCentered = true;
             this._btnYes.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnYes.AlraLioFontSize = AlraLio.EFontSize.SIZE_11;
-            this._btnYes.AlraLioFontStyle = AlraLio.EFontStyle.REGULAR;
-            this._btnYes.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._btnYes.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
+            this._btnYes.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this._btnYes.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this._btnYes.Click += new System.EventHandler(this.OnYesClicked);
             //
             // _btnNo
@@ -104,9 +104,9 @@ namespace AlraLio.UI.BravoTia.Dialogs
             this._btnNo.Selected = false;
             this._btnNo.TextVerticalCentered = true;
             this._btnNo.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnNo.AlraLioFontSize = AlraLio.EFontSize.SIZE_11;
-            this._btnNo.AlraLioFontStyle = AlraLio.EFontStyle.REGULAR;
-            this._btnNo.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._btnNo.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
+            this._btnNo.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this._btnNo.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this._btnNo.Click += new System.EventHandler(this.OnNoClicked);
 
             // 

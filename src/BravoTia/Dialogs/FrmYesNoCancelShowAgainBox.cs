@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace AlraLio.UI.BravoTia.Dialogs
 {
-    public partial class FrmYesNoCancelShowAgainBox : FrmTemplate
+    public partial class FrmYesNoCancelShowAgainBox : AlraLio.UI.Scalable.Form.DlgTemplate
     {
         #region Constructor (s)
 

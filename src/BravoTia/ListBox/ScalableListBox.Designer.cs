@@ -58,9 +58,9 @@ namespace AlraLio.UI.BravoTia.ListBox
             this._btnPageDown.Selected = false;
             this._btnPageDown.TextVerticalCentered = true;
             this._btnPageDown.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this._btnPageDown.AlraLioFontSize = AlraLio.EFontSize.SIZE_7;
-            this._btnPageDown.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-            this._btnPageDown.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._btnPageDown.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_7;
+            this._btnPageDown.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this._btnPageDown.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this._btnPageDown.Click += OnPageDownClicked;
             // 
             // _btnPageUp
@@ -75,9 +75,9 @@ namespace AlraLio.UI.BravoTia.ListBox
             this._btnPageUp.Selected = false;
             this._btnPageUp.TextVerticalCentered = true;
             this._btnPageUp.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this._btnPageUp.AlraLioFontSize = AlraLio.EFontSize.SIZE_7;
-            this._btnPageUp.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-            this._btnPageUp.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._btnPageUp.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_7;
+            this._btnPageUp.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this._btnPageUp.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this._btnPageUp.Click += OnPageUpClicked;
             // 
             // _btnSearch
@@ -92,9 +92,9 @@ namespace AlraLio.UI.BravoTia.ListBox
             this._btnSearch.Selected = false;
             this._btnSearch.TextVerticalCentered = true;
             this._btnSearch.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this._btnSearch.AlraLioFontSize = AlraLio.EFontSize.SIZE_7;
-            this._btnSearch.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-            this._btnSearch.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._btnSearch.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_7;
+            this._btnSearch.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this._btnSearch.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this._btnSearch.Click += OnSearchClicked;
             // 
             // _lblTitle
@@ -106,8 +106,8 @@ namespace AlraLio.UI.BravoTia.ListBox
             this._lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblTitle.Name = "_lblTitle";
             this._lblTitle.PaintBorder = false;
-            this._lblTitle.AlraLioFontSize = AlraLio.EFontSize.SIZE_14;
-            this._lblTitle.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+            this._lblTitle.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_14;
+            this._lblTitle.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // ScalableListBox
             // 

@@ -5,9 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using AlraLio.Utility;
 using AlraLio.Localization;
-using AlraLio.Databases;
-using AlraLio.Mca.UI;
-using AlraLio.UI.Widget;
 
 namespace GenericGUI.ListBox
 {

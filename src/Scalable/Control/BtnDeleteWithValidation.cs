@@ -35,7 +35,7 @@ namespace AlraLio.UI.Scalable.Control
 
         protected void OnDeleteButtonWithValidationClicked(Object sender, EventArgs e)
         {
-            FrmDecisionBox dlg = FrmDecisionBox.CreateDecisionBoxYesNo(
+            AlraLio.UI.Scalable.Form.DlgDecisionBox dlg = AlraLio.UI.Scalable.Form.DlgDecisionBox.CreateDecisionBoxYesNo(
                 ResourceBundleAlraLioUI.GetResourceBundleAlraLioUI().GetString("Are You sure you would like to permanently delete this item?"),
                 ResourceBundleAlraLioUI.GetResourceBundleAlraLioUI().GetString("Confirm Delete"), false);
 

@@ -112,15 +112,15 @@ namespace AlraLio.UI.Scalable.Control
             this.m_slblInkWellNumber.TabIndex = 0;
             this.m_slblInkWellNumber.Text = "1";
             this.m_slblInkWellNumber.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.m_slblInkWellNumber.AlraLioFontSize = AlraLio.UI.Scalable.ScalableControl.EFontSize.SIZE_12;
-            this.m_slblInkWellNumber.AlraLioFontType = AlraLio.UI.Scalable.ScalableControl.EFontType.SYSTEM;
+            this.m_slblInkWellNumber.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_12;
+            this.m_slblInkWellNumber.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // BtnInkWell
             // 
             this.Font = new System.Drawing.Font("Arial Narrow", 10F, System.Drawing.FontStyle.Bold);
             this.Size = new System.Drawing.Size(72, 90);
-            this.AlraLioFontSize = AlraLio.UI.Scalable.ScalableControl.EFontSize.SIZE_10;
-            this.AlraLioFontType = AlraLio.UI.Scalable.ScalableControl.EFontType.USER;
+            this.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_10;
+            this.AlraLioFontType = AlraLio.UI.EFontType.USER;
         }
 
         #endregion designer

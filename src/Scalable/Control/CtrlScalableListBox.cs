@@ -7,11 +7,7 @@ using System.Resources;
 using AlraLio.ColorContainer;
 using AlraLio.UI;
 using AlraLio.UI.Enums;
-using AlraLio.UI.Scalable.WinMediaPlayer;
 using AlraLio.UI.VirtualKeyboard;
-using AlraLio.UI.Xml;
-using AlraLio.Utilities;
-using AlraLio.UI.XmlPath;
 using AlraLio.Containers;
 
 #endregion

@@ -215,19 +215,19 @@ namespace AlraLio.UI.Scalable.Control
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(NumericKeyPadPanel));
 			this.m_btnKey1 = new BtnKeyGreen();
-			this.m_btnKey2 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKey3 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKey4 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKey7 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKey5 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKey8 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKey6 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKey9 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKey0 = new AlraLio.UI.Scalable.BtnKeyGreen();
-			this.m_btnKeyDot = new AlraLio.UI.Scalable.BtnKeyGray();
-			this.m_btnKeyPlusMinus = new AlraLio.UI.Scalable.BtnKeyGray();
-			this.m_btnKeyClr = new AlraLio.UI.Scalable.BtnKeyBlue();
-			this.m_btnKeyEnter = new AlraLio.UI.Scalable.BtnKeyDoubleWidthBlue();
+			this.m_btnKey2 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKey3 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKey4 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKey7 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKey5 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKey8 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKey6 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKey9 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKey0 = new AlraLio.UI.Scalable.Control.BtnKeyGreen();
+			this.m_btnKeyDot = new AlraLio.UI.Scalable.Control.BtnKeyGray();
+			this.m_btnKeyPlusMinus = new AlraLio.UI.Scalable.Control.BtnKeyGray();
+			this.m_btnKeyClr = new AlraLio.UI.Scalable.Control.BtnKeyBlue();
+			this.m_btnKeyEnter = new AlraLio.UI.Scalable.Control.BtnKeyDoubleWidthBlue();
 			this.m_lblValue = new ScalableLabel();
 			this.m_btnKeyBoardUpArrow = new BtnKeyBoardUpArrow();
 			this.m_btnKeyBoardDownArrow = new BtnKeyBoardDownArrow();
@@ -292,9 +292,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey2.TextXOffset = ((int)(resources.GetObject("m_btnKey2.TextXOffset")));
 			this.m_btnKey2.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey2.Visible = ((bool)(resources.GetObject("m_btnKey2.Visible")));
-			this.m_btnKey2.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey2.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey2.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey2.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey2.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey2.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey2.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKey3
@@ -324,9 +324,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey3.TextXOffset = ((int)(resources.GetObject("m_btnKey3.TextXOffset")));
 			this.m_btnKey3.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey3.Visible = ((bool)(resources.GetObject("m_btnKey3.Visible")));
-			this.m_btnKey3.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey3.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey3.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey3.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey3.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey3.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey3.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKey4
@@ -356,9 +356,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey4.TextXOffset = ((int)(resources.GetObject("m_btnKey4.TextXOffset")));
 			this.m_btnKey4.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey4.Visible = ((bool)(resources.GetObject("m_btnKey4.Visible")));
-			this.m_btnKey4.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey4.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey4.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey4.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey4.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey4.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey4.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKey7
@@ -388,9 +388,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey7.TextXOffset = ((int)(resources.GetObject("m_btnKey7.TextXOffset")));
 			this.m_btnKey7.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey7.Visible = ((bool)(resources.GetObject("m_btnKey7.Visible")));
-			this.m_btnKey7.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey7.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey7.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey7.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey7.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey7.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey7.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKey5
@@ -420,9 +420,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey5.TextXOffset = ((int)(resources.GetObject("m_btnKey5.TextXOffset")));
 			this.m_btnKey5.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey5.Visible = ((bool)(resources.GetObject("m_btnKey5.Visible")));
-			this.m_btnKey5.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey5.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey5.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey5.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey5.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey5.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey5.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKey8
@@ -452,9 +452,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey8.TextXOffset = ((int)(resources.GetObject("m_btnKey8.TextXOffset")));
 			this.m_btnKey8.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey8.Visible = ((bool)(resources.GetObject("m_btnKey8.Visible")));
-			this.m_btnKey8.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey8.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey8.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey8.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey8.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey8.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey8.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKey6
@@ -484,9 +484,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey6.TextXOffset = ((int)(resources.GetObject("m_btnKey6.TextXOffset")));
 			this.m_btnKey6.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey6.Visible = ((bool)(resources.GetObject("m_btnKey6.Visible")));
-			this.m_btnKey6.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey6.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey6.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey6.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey6.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey6.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey6.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKey9
@@ -516,9 +516,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey9.TextXOffset = ((int)(resources.GetObject("m_btnKey9.TextXOffset")));
 			this.m_btnKey9.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey9.Visible = ((bool)(resources.GetObject("m_btnKey9.Visible")));
-			this.m_btnKey9.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey9.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey9.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey9.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey9.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey9.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey9.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKey0
@@ -548,9 +548,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKey0.TextXOffset = ((int)(resources.GetObject("m_btnKey0.TextXOffset")));
 			this.m_btnKey0.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKey0.Visible = ((bool)(resources.GetObject("m_btnKey0.Visible")));
-			this.m_btnKey0.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKey0.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKey0.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKey0.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKey0.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKey0.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKey0.Click += new System.EventHandler(this.m_btnKey_Click);
 			// 
 			// m_btnKeyDot
@@ -580,9 +580,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKeyDot.TextXOffset = ((int)(resources.GetObject("m_btnKeyDot.TextXOffset")));
 			this.m_btnKeyDot.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKeyDot.Visible = ((bool)(resources.GetObject("m_btnKeyDot.Visible")));
-			this.m_btnKeyDot.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKeyDot.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKeyDot.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKeyDot.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKeyDot.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKeyDot.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKeyDot.Click += new System.EventHandler(this.m_btnKeyDot_Click);
 			// 
 			// m_btnKeyPlusMinus
@@ -612,9 +612,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKeyPlusMinus.TextXOffset = ((int)(resources.GetObject("m_btnKeyPlusMinus.TextXOffset")));
 			this.m_btnKeyPlusMinus.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKeyPlusMinus.Visible = ((bool)(resources.GetObject("m_btnKeyPlusMinus.Visible")));
-			this.m_btnKeyPlusMinus.AlraLioFontSize = AlraLio.EFontSize.SIZE_15;
-			this.m_btnKeyPlusMinus.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKeyPlusMinus.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKeyPlusMinus.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_15;
+			this.m_btnKeyPlusMinus.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKeyPlusMinus.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKeyPlusMinus.Click += new System.EventHandler(this.m_btnKeyPlusMinus_Click);
 			// 
 			// m_btnKeyClr
@@ -644,9 +644,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKeyClr.TextXOffset = ((int)(resources.GetObject("m_btnKeyClr.TextXOffset")));
 			this.m_btnKeyClr.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKeyClr.Visible = ((bool)(resources.GetObject("m_btnKeyClr.Visible")));
-			this.m_btnKeyClr.AlraLioFontSize = AlraLio.EFontSize.SIZE_12;
-			this.m_btnKeyClr.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKeyClr.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKeyClr.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_12;
+			this.m_btnKeyClr.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKeyClr.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKeyClr.Click += new System.EventHandler(this.m_btnKeyClr_Click);
 			// 
 			// m_btnKeyEnter
@@ -676,9 +676,9 @@ namespace AlraLio.UI.Scalable.Control
 			this.m_btnKeyEnter.TextXOffset = ((int)(resources.GetObject("m_btnKeyEnter.TextXOffset")));
 			this.m_btnKeyEnter.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnKeyEnter.Visible = ((bool)(resources.GetObject("m_btnKeyEnter.Visible")));
-			this.m_btnKeyEnter.AlraLioFontSize = AlraLio.EFontSize.SIZE_12;
-			this.m_btnKeyEnter.AlraLioFontStyle = AlraLio.EFontStyle.BOLD;
-			this.m_btnKeyEnter.AlraLioFontType = AlraLio.EFontType.SYSTEM;
+			this.m_btnKeyEnter.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_12;
+			this.m_btnKeyEnter.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+			this.m_btnKeyEnter.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
 			this.m_btnKeyEnter.Click += new System.EventHandler(this.m_btnKeyEnter_Click);
 			// 
 			// m_lblValue

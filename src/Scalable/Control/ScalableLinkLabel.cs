@@ -197,7 +197,7 @@ namespace AlraLio.UI.Scalable.Control
         [Category("Font")]
         [ReadOnly(false)]
         [RefreshProperties(RefreshProperties.Repaint)]
-		[TypeConverter(typeof(AlraLio.UI.Scalable.Control.EFontSizeConverter))]
+		[TypeConverter(typeof(AlraLio.UI.EFontSizeConverter))]
 		[Localizable(true)]
         public virtual string AlraLioFontSizeString
         {

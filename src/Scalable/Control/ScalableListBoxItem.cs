@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using AlraLio.UI.Enums;
-using AlraLio.UI.Scalable.Button;
 
 namespace AlraLio.UI.Scalable.Control
 {

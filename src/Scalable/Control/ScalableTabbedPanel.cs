@@ -165,12 +165,12 @@ namespace AlraLio.UI.Scalable.Control
         private void InitializeComponent()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ScalableTabbedPanel));
-            this.m_btnTabPage0 = new AlraLio.UI.BtnTabPage();
-            this.m_btnTabPage1 = new AlraLio.UI.BtnTabPage();
-            this.m_btnTabPage2 = new AlraLio.UI.BtnTabPage();
-            this.m_btnTabPage3 = new AlraLio.UI.BtnTabPage();
+            this.m_btnTabPage0 = new AlraLio.UI.Scalable.Control.BtnTabPage();
+            this.m_btnTabPage1 = new AlraLio.UI.Scalable.Control.BtnTabPage();
+            this.m_btnTabPage2 = new AlraLio.UI.Scalable.Control.BtnTabPage();
+            this.m_btnTabPage3 = new AlraLio.UI.Scalable.Control.BtnTabPage();
             this.m_panel = new AlraLio.UI.Scalable.Control.ScalablePanel();
-            this.m_btnTabPage4 = new AlraLio.UI.BtnTabPage();
+            this.m_btnTabPage4 = new AlraLio.UI.Scalable.Control.BtnTabPage();
             this.SuspendLayout();
             // 
             // m_btnTabPage0
@@ -203,10 +203,10 @@ namespace AlraLio.UI.Scalable.Control
             this.m_btnTabPage0.TextXOffset = ((int)(resources.GetObject("m_btnTabPage0.TextXOffset")));
             this.m_btnTabPage0.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnTabPage0.Visible = ((bool)(resources.GetObject("m_btnTabPage0.Visible")));
-            this.m_btnTabPage0.AlraLioFontSize = AlraLio.UI.Scalable.EFontSize.SIZE_12;
+            this.m_btnTabPage0.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_12;
             this.m_btnTabPage0.AlraLioFontSizeString = resources.GetString("m_btnTabPage0.AlraLioFontSizeString");
-            this.m_btnTabPage0.AlraLioFontStyle = AlraLio.UI.Scalable.EFontStyle.BOLD;
-            this.m_btnTabPage0.AlraLioFontType = AlraLio.UI.Scalable.EFontType.SYSTEM;
+            this.m_btnTabPage0.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnTabPage0.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnTabPage0.Click += new System.EventHandler(this.m_btnTabPage0_Click);
             // 
             // m_btnTabPage1
@@ -239,10 +239,10 @@ namespace AlraLio.UI.Scalable.Control
             this.m_btnTabPage1.TextXOffset = ((int)(resources.GetObject("m_btnTabPage1.TextXOffset")));
             this.m_btnTabPage1.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnTabPage1.Visible = ((bool)(resources.GetObject("m_btnTabPage1.Visible")));
-            this.m_btnTabPage1.AlraLioFontSize = AlraLio.UI.Scalable.EFontSize.SIZE_12;
+            this.m_btnTabPage1.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_12;
             this.m_btnTabPage1.AlraLioFontSizeString = resources.GetString("m_btnTabPage1.AlraLioFontSizeString");
-            this.m_btnTabPage1.AlraLioFontStyle = AlraLio.UI.Scalable.EFontStyle.BOLD;
-            this.m_btnTabPage1.AlraLioFontType = AlraLio.UI.Scalable.EFontType.SYSTEM;
+            this.m_btnTabPage1.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnTabPage1.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnTabPage1.Click += new System.EventHandler(this.m_btnTabPage1_Click);
             // 
             // m_btnTabPage2
@@ -275,10 +275,10 @@ namespace AlraLio.UI.Scalable.Control
             this.m_btnTabPage2.TextXOffset = ((int)(resources.GetObject("m_btnTabPage2.TextXOffset")));
             this.m_btnTabPage2.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnTabPage2.Visible = ((bool)(resources.GetObject("m_btnTabPage2.Visible")));
-            this.m_btnTabPage2.AlraLioFontSize = AlraLio.UI.Scalable.EFontSize.SIZE_12;
+            this.m_btnTabPage2.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_12;
             this.m_btnTabPage2.AlraLioFontSizeString = resources.GetString("m_btnTabPage2.AlraLioFontSizeString");
-            this.m_btnTabPage2.AlraLioFontStyle = AlraLio.UI.Scalable.EFontStyle.BOLD;
-            this.m_btnTabPage2.AlraLioFontType = AlraLio.UI.Scalable.EFontType.SYSTEM;
+            this.m_btnTabPage2.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnTabPage2.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnTabPage2.Click += new System.EventHandler(this.m_btnTabPage2_Click);
             // 
             // m_btnTabPage3
@@ -311,10 +311,10 @@ namespace AlraLio.UI.Scalable.Control
             this.m_btnTabPage3.TextXOffset = ((int)(resources.GetObject("m_btnTabPage3.TextXOffset")));
             this.m_btnTabPage3.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnTabPage3.Visible = ((bool)(resources.GetObject("m_btnTabPage3.Visible")));
-            this.m_btnTabPage3.AlraLioFontSize = AlraLio.UI.Scalable.EFontSize.SIZE_12;
+            this.m_btnTabPage3.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_12;
             this.m_btnTabPage3.AlraLioFontSizeString = resources.GetString("m_btnTabPage3.AlraLioFontSizeString");
-            this.m_btnTabPage3.AlraLioFontStyle = AlraLio.UI.Scalable.EFontStyle.BOLD;
-            this.m_btnTabPage3.AlraLioFontType = AlraLio.UI.Scalable.EFontType.SYSTEM;
+            this.m_btnTabPage3.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnTabPage3.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnTabPage3.Click += new System.EventHandler(this.m_btnTabPage3_Click);
             // 
             // m_panel
@@ -371,10 +371,10 @@ namespace AlraLio.UI.Scalable.Control
             this.m_btnTabPage4.TextXOffset = ((int)(resources.GetObject("m_btnTabPage4.TextXOffset")));
             this.m_btnTabPage4.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnTabPage4.Visible = ((bool)(resources.GetObject("m_btnTabPage4.Visible")));
-            this.m_btnTabPage4.AlraLioFontSize = AlraLio.UI.Scalable.EFontSize.SIZE_12;
+            this.m_btnTabPage4.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_12;
             this.m_btnTabPage4.AlraLioFontSizeString = resources.GetString("m_btnTabPage4.AlraLioFontSizeString");
-            this.m_btnTabPage4.AlraLioFontStyle = AlraLio.UI.Scalable.EFontStyle.BOLD;
-            this.m_btnTabPage4.AlraLioFontType = AlraLio.UI.Scalable.EFontType.SYSTEM;
+            this.m_btnTabPage4.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnTabPage4.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnTabPage4.Click += new System.EventHandler(this.m_btnTabPage4_Click);
             // 
             // ScalableTabbedPanel

@@ -8,7 +8,7 @@ using GenericGUI;
 
 namespace AlraLio.UI.Scalable.Form
 {
-    public class DlgSaveAndOpenTargets : BravoTia.FrmTemplate
+    public class DlgSaveAndOpenTargets : DlgTemplate
     {
         private ScalableLabel m_lblWarningText;
         private BtnAction m_btnSave;
@@ -40,8 +40,8 @@ namespace AlraLio.UI.Scalable.Form
             this.m_lblWarningText.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this.m_lblWarningText.Name = "m_lblWarningText";
             this.m_lblWarningText.PaintBorder = false;
-            this.m_lblWarningText.AlraLioFontSize = GenericGUI.EFontSize.SIZE_16;
-            this.m_lblWarningText.AlraLioFontType = GenericGUI.EFontType.SYSTEM;
+            this.m_lblWarningText.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_16;
+            this.m_lblWarningText.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // m_btnSave
             // 
@@ -56,9 +56,9 @@ namespace AlraLio.UI.Scalable.Form
             this.m_btnSave.Selected = false;
             this.m_btnSave.TextVerticalCentered = true;
             this.m_btnSave.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.m_btnSave.AlraLioFontSize = GenericGUI.EFontSize.SIZE_11;
-            this.m_btnSave.AlraLioFontStyle = GenericGUI.EFontStyle.REGULAR;
-            this.m_btnSave.AlraLioFontType = GenericGUI.EFontType.SYSTEM;
+            this.m_btnSave.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
+            this.m_btnSave.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this.m_btnSave.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnSave.Click += new System.EventHandler(this.m_btnSaveAndClose_Click);
             // 
             // m_btnSaveAndOpenTargets
@@ -74,9 +74,9 @@ namespace AlraLio.UI.Scalable.Form
             this.m_btnSaveAndOpenTargets.Selected = false;
             this.m_btnSaveAndOpenTargets.TextVerticalCentered = true;
             this.m_btnSaveAndOpenTargets.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.m_btnSaveAndOpenTargets.AlraLioFontSize = GenericGUI.EFontSize.SIZE_11;
-            this.m_btnSaveAndOpenTargets.AlraLioFontStyle = GenericGUI.EFontStyle.REGULAR;
-            this.m_btnSaveAndOpenTargets.AlraLioFontType = GenericGUI.EFontType.SYSTEM;
+            this.m_btnSaveAndOpenTargets.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
+            this.m_btnSaveAndOpenTargets.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this.m_btnSaveAndOpenTargets.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnSaveAndOpenTargets.Click += new System.EventHandler(this.m_btnSaveAndOpenTargets_Click);
             // 
             // m_btnDoNotSaveDlg
@@ -92,9 +92,9 @@ namespace AlraLio.UI.Scalable.Form
             this.m_btnDoNotSaveDlg.Selected = false;
             this.m_btnDoNotSaveDlg.TextVerticalCentered = true;
             this.m_btnDoNotSaveDlg.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.m_btnDoNotSaveDlg.AlraLioFontSize = GenericGUI.EFontSize.SIZE_11;
-            this.m_btnDoNotSaveDlg.AlraLioFontStyle = GenericGUI.EFontStyle.REGULAR;
-            this.m_btnDoNotSaveDlg.AlraLioFontType = GenericGUI.EFontType.SYSTEM;
+            this.m_btnDoNotSaveDlg.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_11;
+            this.m_btnDoNotSaveDlg.AlraLioFontStyle = AlraLio.UI.EFontStyle.REGULAR;
+            this.m_btnDoNotSaveDlg.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnDoNotSaveDlg.Click += new System.EventHandler(this.m_btnDoNotSave_Click);
             // 
             // DlgSaveAndOpenTargets

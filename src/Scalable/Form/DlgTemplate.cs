@@ -11,7 +11,7 @@ namespace AlraLio.UI.Scalable.Form
     /// fixed-width slots counted from the right edge. Close and Cancel share the rightmost slot,
     /// and only one of them shows at a time.
     /// </summary>
-    public class DlgTemplate : ScalableForm
+    public class DlgTemplate : ScalableForm, AlraLio.UI.BravoTia.IFrmTemplate
     {
         public delegate void OnCloseEvent();
         public delegate void OnCancelEvent();
@@ -56,6 +56,7 @@ namespace AlraLio.UI.Scalable.Form
         protected AlraLio.UI.Scalable.Control.ScalableLabel m_lblHelp;
 
         private ScalableForm m_frmAbout;
+        private bool m_bCenterPanelVisible = true;
 
         protected AlraLio.UI.Scalable.Control.ScalableLabel m_lblInfo;
 
@@ -102,6 +103,10 @@ namespace AlraLio.UI.Scalable.Form
 
             DrawTopBorder(pevent.Graphics);
             DrawSurroundingBorder(pevent.Graphics);
+            if (!m_bCenterPanelVisible)
+            {
+                pevent.Graphics.FillRectangle(m_brBorder, this.ClientRectangle);
+            }
         }
 
         private void DrawTopBorder(Graphics g)
@@ -169,6 +174,8 @@ namespace AlraLio.UI.Scalable.Form
         {
             // The About box is shown modally with this dialog as owner. The button's selection is
             // cleared only after it returns.
+            if (InfoAction != null)
+                InfoAction();
             if (m_frmAbout != null)
                 m_frmAbout.ShowDialog(this);
 
@@ -282,6 +289,55 @@ namespace AlraLio.UI.Scalable.Form
                 m_lblHelp.Visible = m_bShowHelpButton;
             }
         }
+
+        #region IFrmTemplate
+
+        event Action AlraLio.UI.BravoTia.IFrmTemplate.CloseAction
+        {
+            add { eOnCloseEvent += new OnCloseEvent(value); }
+            remove { eOnCloseEvent -= new OnCloseEvent(value); }
+        }
+
+        event Action AlraLio.UI.BravoTia.IFrmTemplate.HelpAction
+        {
+            add { eOnHelpEvent += new OnHelpEvent(value); }
+            remove { eOnHelpEvent -= new OnHelpEvent(value); }
+        }
+
+        public event Action InfoAction;
+
+        public bool CloseVisible
+        {
+            get { return m_btnClose.Visible; }
+            set { SetCloseVisible(value); }
+        }
+
+        public bool HelpVisible
+        {
+            get { return ShowHelpButton; }
+            set { ShowHelpButton = value; }
+        }
+
+        public bool InfoVisible
+        {
+            get { return m_btnAbout.Visible; }
+            set { SetAboutButtonVisible(value); }
+        }
+
+        /// <summary>
+        /// When false, the inside of the frame is painted in the border colour too.
+        /// </summary>
+        public bool CenterPanelVisible
+        {
+            get { return m_bCenterPanelVisible; }
+            set
+            {
+                m_bCenterPanelVisible = value;
+                Invalidate();
+            }
+        }
+
+        #endregion IFrmTemplate
 
         protected override void SetClientSizeCore(int x, int y)
         {
@@ -424,9 +480,9 @@ namespace AlraLio.UI.Scalable.Form
             this.m_btnClose.Selected = false;
             this.m_btnClose.TextVerticalCentered = true;
             this.m_btnClose.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.m_btnClose.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_6;
-            this.m_btnClose.AlraLioFontStyle = AlraLio.UI.Scalable.Control.EFontStyle.BOLD;
-            this.m_btnClose.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_btnClose.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_6;
+            this.m_btnClose.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnClose.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnClose.Click += new System.EventHandler(this.OnClose);
             // 
             // m_lblClose
@@ -437,8 +493,8 @@ namespace AlraLio.UI.Scalable.Form
             this.m_lblClose.CausesValidation = false;
             this.m_lblClose.Name = "m_lblClose";
             this.m_lblClose.PaintBorder = false;
-            this.m_lblClose.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_10;
-            this.m_lblClose.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_lblClose.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_10;
+            this.m_lblClose.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // m_lblTitle
             // 
@@ -451,8 +507,8 @@ namespace AlraLio.UI.Scalable.Form
             this.m_lblTitle.Name = "m_lblTitle";
             this.m_lblTitle.PaintBorder = false;
             this.m_lblTitle.UseMnemonic = false;
-            this.m_lblTitle.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_20;
-            this.m_lblTitle.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_lblTitle.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_20;
+            this.m_lblTitle.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // m_btnAdmin
             // 
@@ -467,9 +523,9 @@ namespace AlraLio.UI.Scalable.Form
             this.m_btnAdmin.Selected = false;
             this.m_btnAdmin.TextVerticalCentered = true;
             this.m_btnAdmin.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.m_btnAdmin.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_6;
-            this.m_btnAdmin.AlraLioFontStyle = AlraLio.UI.Scalable.Control.EFontStyle.BOLD;
-            this.m_btnAdmin.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_btnAdmin.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_6;
+            this.m_btnAdmin.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnAdmin.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // m_lblAdmin
             // 
@@ -480,8 +536,8 @@ namespace AlraLio.UI.Scalable.Form
             this.m_lblAdmin.ForeColor = System.Drawing.Color.Black;
             this.m_lblAdmin.Name = "m_lblAdmin";
             this.m_lblAdmin.PaintBorder = false;
-            this.m_lblAdmin.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_10;
-            this.m_lblAdmin.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_lblAdmin.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_10;
+            this.m_lblAdmin.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // m_btnHelp
             // 
@@ -495,9 +551,9 @@ namespace AlraLio.UI.Scalable.Form
             this.m_btnHelp.Selected = false;
             this.m_btnHelp.TextVerticalCentered = true;
             this.m_btnHelp.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.m_btnHelp.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_6;
-            this.m_btnHelp.AlraLioFontStyle = AlraLio.UI.Scalable.Control.EFontStyle.BOLD;
-            this.m_btnHelp.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_btnHelp.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_6;
+            this.m_btnHelp.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnHelp.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnHelp.Click += new System.EventHandler(this.OnHelpButtonClicked);
             // 
             // m_btnCancel
@@ -512,9 +568,9 @@ namespace AlraLio.UI.Scalable.Form
             this.m_btnCancel.Selected = false;
             this.m_btnCancel.TextVerticalCentered = true;
             this.m_btnCancel.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.m_btnCancel.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_6;
-            this.m_btnCancel.AlraLioFontStyle = AlraLio.UI.Scalable.Control.EFontStyle.BOLD;
-            this.m_btnCancel.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_btnCancel.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_6;
+            this.m_btnCancel.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnCancel.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnCancel.Click += new System.EventHandler(this.OnCancel);
             // 
             // m_lblCancel
@@ -526,8 +582,8 @@ namespace AlraLio.UI.Scalable.Form
             this.m_lblCancel.ForeColor = System.Drawing.Color.White;
             this.m_lblCancel.Name = "m_lblCancel";
             this.m_lblCancel.PaintBorder = false;
-            this.m_lblCancel.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_10;
-            this.m_lblCancel.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_lblCancel.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_10;
+            this.m_lblCancel.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // m_btnAbout
             // 
@@ -541,9 +597,9 @@ namespace AlraLio.UI.Scalable.Form
             this.m_btnAbout.Selected = false;
             this.m_btnAbout.TextVerticalCentered = true;
             this.m_btnAbout.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.m_btnAbout.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_6;
-            this.m_btnAbout.AlraLioFontStyle = AlraLio.UI.Scalable.Control.EFontStyle.BOLD;
-            this.m_btnAbout.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_btnAbout.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_6;
+            this.m_btnAbout.AlraLioFontStyle = AlraLio.UI.EFontStyle.BOLD;
+            this.m_btnAbout.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             this.m_btnAbout.Click += new System.EventHandler(this.m_btnAbout_Click);
             // 
             // m_lblHelp
@@ -555,8 +611,8 @@ namespace AlraLio.UI.Scalable.Form
             this.m_lblHelp.ForeColor = System.Drawing.Color.White;
             this.m_lblHelp.Name = "m_lblHelp";
             this.m_lblHelp.PaintBorder = false;
-            this.m_lblHelp.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_10;
-            this.m_lblHelp.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_lblHelp.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_10;
+            this.m_lblHelp.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // m_lblInfo
             // 
@@ -567,8 +623,8 @@ namespace AlraLio.UI.Scalable.Form
             this.m_lblInfo.ForeColor = System.Drawing.Color.White;
             this.m_lblInfo.Name = "m_lblInfo";
             this.m_lblInfo.PaintBorder = false;
-            this.m_lblInfo.AlraLioFontSize = AlraLio.UI.Scalable.Control.EFontSize.SIZE_10;
-            this.m_lblInfo.AlraLioFontType = AlraLio.UI.Scalable.Control.EFontType.SYSTEM;
+            this.m_lblInfo.AlraLioFontSize = AlraLio.UI.EFontSize.SIZE_10;
+            this.m_lblInfo.AlraLioFontType = AlraLio.UI.EFontType.SYSTEM;
             // 
             // DlgTemplate
             // 

@@ -42,7 +42,7 @@ namespace AlraLio.UI.SeriesHolder.UI
                 // The label box starts 15 pixels left of the tick and is 50 pixels wide, with
                 // centred text, so the value sits roughly over the tick.
                 RectangleF textPos = new RectangleF(StartPos.X - 15, StartPos.Y-TEXT_HEIGHT, 50, StartPos.Y + TOTAL_TICK_HEIGHT);
-                PainterUtility.PaintString(iTickVal.ToString(), Color.Black, textPos, Utility.UI.EFontSize.SIZE_10, g);
+                PainterUtility.PaintString(iTickVal.ToString(), Color.Black, textPos, AlraLio.UI.EFontSize.SIZE_10, g);
 
         }
 

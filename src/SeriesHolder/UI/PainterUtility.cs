@@ -11,7 +11,7 @@ namespace AlraLio.UI.SeriesHolder.UI
 		{
 		}
 
-        public static void PaintString(string strText, Color TextColor, RectangleF rect, AlraLio.Utility.UI.EFontSize eFontSize, System.Drawing.Graphics g)
+        public static void PaintString(string strText, Color TextColor, RectangleF rect, AlraLio.UI.EFontSize eFontSize, System.Drawing.Graphics g)
         {
             Brush brBlack = new SolidBrush(TextColor);
             // The bold user font comes from the scalable font factory, so text size follows the

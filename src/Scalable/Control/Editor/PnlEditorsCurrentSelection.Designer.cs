@@ -79,7 +79,7 @@ namespace AlraLio.UI.Scalable.Control.Editor
 
             if (iCurrentNumber > 0 && iTotalNumber > 0)
             {
-                strNumberAndTotal = string.Format(Localization.ResourceBundleAlraLioUI.GetResourceBundleAlraLioUI().GetString("Item {0} of {1} selected"), iCurrentNumber, iTotalNumber);
+                strNumberAndTotal = string.Format(ResourceBundleAlraLioUI.GetResourceBundleAlraLioUI().GetString("Item {0} of {1} selected"), iCurrentNumber, iTotalNumber);
             }
 
             this.m_label.Text = strNumberAndTotal;

@@ -1,0 +1,11 @@
+namespace AlraLio.Utility.Application
+{
+	public enum EApplicationType
+	{
+		View,
+		Cap,
+		Diagnose,
+		RCM,
+		IQC
+	}
+}
