@@ -1,0 +1,48 @@
+using System.Drawing;
+using AlraLio.UI.Scalable;
+using AlraLio.UI.Scalable.Control;
+using NUnit.Framework;
+
+namespace AlraLio.UI.Tests
+{
+    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    public class StateButtonTests
+    {
+        [Test]
+        public void ClickTogglesSelectedAndDisablingShowsInactive()
+        {
+            using (var button = new BtnOK())
+            {
+                Assert.IsFalse(button.Selected);
+                Ui.Click(button);
+                Assert.IsTrue(button.Selected);
+                Ui.Click(button);
+                Assert.IsFalse(button.Selected);
+
+                button.Enabled = false;
+                Assert.IsTrue(button.InActive);
+                button.Enabled = true;
+                Assert.IsFalse(button.InActive);
+            }
+        }
+
+        [Test]
+        public void ScaleResizesToTheScreen()
+        {
+            using (var button = new BtnOK())
+            {
+                ScreenResolution.TargetScreenWidth = ScreenResolution.GetCurrentScreenWidth() * 2;
+                ScreenResolution.TargetScreenHeight = ScreenResolution.GetCurrentScreenHeight() * 2;
+                try
+                {
+                    button.Scale();
+                    Assert.AreEqual(new Size(31, 31), button.ClientSize);
+                }
+                finally
+                {
+                    ScreenResolution.ResetScalingOverrides();
+                }
+            }
+        }
+    }
+}
