@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using GenericGUI;
 
@@ -16,7 +17,16 @@ namespace Example
             Text = "AlraLio.UI example";
             ClientSize = new System.Drawing.Size(640, 400);
             Controls.Add(m_buttons);
-            Add("Message", () => new Shower(this).PopupMessageBoxWithTitle("Hello from the library.", "MESSAGE"));
+            Shower shower = new Shower(this);
+            Add("Message", () => shower.PopupMessageBoxWithTitle("Hello from the library.", "MESSAGE"));
+            Add("Error", () => shower.PopupErrorMessageBox("Something failed.", "Details of the failure."));
+            Add("Yes/No", () => shower.PopupYesNoMessageBox("Go on?", "QUESTION"));
+            bool applyToAll = false;
+            Add("Apply to all", () => shower.PopupYesNoApplyToAllMessageBox("Replace the file?", "CONFLICT", ref applyToAll));
+            bool showAgain = true;
+            Add("Warning", () => shower.PopupWarningMessageBoxWithTitle("Careful.", "WARNING", ref showAgain));
+            Add("Picture", () => shower.PopupMessageBoxWithImage("A picture.", "PICTURE", SystemIcons.Information.ToBitmap()));
+            Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 
         private void Add(string text, Action open)

@@ -5,14 +5,74 @@ using System.Windows.Forms;
 namespace AlraLio.UI.Tests
 {
     /// <summary>
-    /// What a touch on the screen does to a control: its click handler runs.
+    /// What a person does on the screen: touch a control, and act on a dialog once it shows.
     /// </summary>
     internal static class Ui
     {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>
+        /// A touch: the control's click handler runs.
+        /// </summary>
         public static void Click(Control control)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod("OnClick", Any).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// A named control of a form or control (a designer field, searched up the base classes).
+        /// </summary>
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (field != null)
+                {
+                    return (T)field.GetValue(owner);
+                }
+            }
+            throw new ArgumentException("no field " + name);
+        }
+
+        public static void Click(object owner, string name)
+        {
+            Click(Get<Control>(owner, name));
+        }
+
+        /// <summary>
+        /// Once a form of the type shows (a modal dialog runs its own message loop), runs the action
+        /// on it on the UI thread. Fails the wait after ten seconds by closing every such form.
+        /// </summary>
+        public static void OnShown<TForm>(Action<TForm> action) where TForm : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            DateTime end = DateTime.Now.AddSeconds(10);
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is TForm && form.Visible)
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                        action((TForm)form);
+                        return;
+                    }
+                }
+                if (DateTime.Now > end)
+                {
+                    timer.Stop();
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.Modal)
+                        {
+                            form.Close();
+                        }
+                    }
+                }
+            };
+            timer.Start();
         }
     }
 }
