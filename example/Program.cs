@@ -26,6 +26,7 @@ namespace Example
             bool showAgain = true;
             Add("Warning", () => shower.PopupWarningMessageBoxWithTitle("Careful.", "WARNING", ref showAgain));
             Add("Picture", () => shower.PopupMessageBoxWithImage("A picture.", "PICTURE", SystemIcons.Information.ToBitmap()));
+            Add("Open file", () => shower.PopupOpenFileDialog("Open", "All files|*.*"));
             Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 

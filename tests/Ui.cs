@@ -44,7 +44,7 @@ namespace AlraLio.UI.Tests
         /// Once a form of the type shows (a modal dialog runs its own message loop), runs the action
         /// on it on the UI thread. Fails the wait after ten seconds by closing every such form.
         /// </summary>
-        public static void OnShown<TForm>(Action<TForm> action) where TForm : Form
+        public static void OnShown<TForm>(Action<TForm> action, Func<TForm, bool> match = null) where TForm : Form
         {
             Timer timer = new Timer { Interval = 100 };
             DateTime end = DateTime.Now.AddSeconds(10);
@@ -52,7 +52,7 @@ namespace AlraLio.UI.Tests
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form is TForm && form.Visible)
+                    if (form is TForm && form.Visible && (match == null || match((TForm)form)))
                     {
                         timer.Stop();
                         timer.Dispose();
@@ -73,6 +73,24 @@ namespace AlraLio.UI.Tests
                 }
             };
             timer.Start();
+        }
+    
+        /// <summary>
+        /// Once a Windows Forms common dialog shows, runs the action on the dialog object.
+        /// </summary>
+        public static void OnCommonDialog<TDialog>(Action<TDialog> action) where TDialog : CommonDialog
+        {
+            Func<Form, object> owner = form => form.GetType().GetField("owner", Any)?.GetValue(form);
+            OnShown<Form>(form => action((TDialog)owner(form)), form => owner(form) is TDialog);
+        }
+
+        /// <summary>
+        /// Types the name into a file dialog and presses its Open or Save key.
+        /// </summary>
+        public static void Choose(FileDialog dialog, string name)
+        {
+            Get<ComboBox>(dialog, "fileNameComboBox").Text = name;
+            Get<Button>(dialog, "openSaveButton").PerformClick();
         }
     }
 }

@@ -167,6 +167,14 @@ namespace GenericGUI
         }
 
         /// <summary>
+        /// Callers of the interface hand in the folder to start from.
+        /// </summary>
+        string IFileBrowserShower.PopupFolderDialog(string directory)
+        {
+            return this.PopupFolderDialog(directory, null);
+        }
+
+        /// <summary>
         /// Popup the folder dialog and return the chosen folder as a string.
         /// If no folder is chosen or the user cancels the dialog then Empty will be returned.
         /// </summary>
