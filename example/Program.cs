@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using AlraLio.UI.VirtualKeyboard;
 using GenericGUI;
 
 namespace Example
@@ -27,6 +28,14 @@ namespace Example
             Add("Warning", () => shower.PopupWarningMessageBoxWithTitle("Careful.", "WARNING", ref showAgain));
             Add("Picture", () => shower.PopupMessageBoxWithImage("A picture.", "PICTURE", SystemIcons.Information.ToBitmap()));
             Add("Open file", () => shower.PopupOpenFileDialog("Open", "All files|*.*"));
+            Add("Keyboard", () => shower.PopupVirtualKeyboard("TYPE", ""));
+            Add("International keyboard", () =>
+            {
+                VirtualKeyboardFactory.SetKeyboardType(EKeyboardType.INTERNATIONAL);
+                new VirtualKeyboard(new VirtualKeyboardFactory()).GetKeyboardString(this, "TYPE", "");
+                VirtualKeyboardFactory.SetKeyboardType(EKeyboardType.SIMPLE);
+            });
+            Add("Name", () => shower.PopupInputDialog("NAME"));
             Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 

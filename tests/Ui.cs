@@ -76,6 +76,30 @@ namespace AlraLio.UI.Tests
         }
     
         /// <summary>
+        /// Once a form of the type shows, runs the steps on it one timer tick apart, so that the
+        /// dialog's own message loop handles what each step typed before the next one.
+        /// </summary>
+        public static void OnShownSteps<TForm>(params Action<TForm>[] steps) where TForm : Form
+        {
+            OnShown<TForm>(form =>
+            {
+                int next = 0;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
+                {
+                    if (next == steps.Length || form.IsDisposed)
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                        return;
+                    }
+                    steps[next++](form);
+                };
+                timer.Start();
+            });
+        }
+
+        /// <summary>
         /// Once a Windows Forms common dialog shows, runs the action on the dialog object.
         /// </summary>
         public static void OnCommonDialog<TDialog>(Action<TDialog> action) where TDialog : CommonDialog

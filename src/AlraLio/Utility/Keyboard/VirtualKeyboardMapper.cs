@@ -39,7 +39,7 @@ namespace AlraLio.Utility.Keyboard
 			bool wasOn = Control.IsKeyLocked(Keys.CapsLock);
 			if (wasOn)
 			{
-				SendKeys.SendWait("{CAPSLOCK}");
+				SendKeys.Send("{CAPSLOCK}");
 			}
 			return wasOn;
 		}
@@ -48,33 +48,43 @@ namespace AlraLio.Utility.Keyboard
 		{
 			if (!Control.IsKeyLocked(Keys.CapsLock))
 			{
-				SendKeys.SendWait("{CAPSLOCK}");
+				SendKeys.Send("{CAPSLOCK}");
 			}
 		}
 
 		/// <summary>
-		/// Types the character into the focused control. The character is already the one of the
-		/// level, so the combination adds no modifier.
+		/// Types the character into the focused control: a character of the shift level is the
+		/// key of the normal level pressed with Shift.
 		/// </summary>
 		public void PressAndReleaseKey(string ch, EKeyboardCombination combination)
 		{
 			if (ch == "\b")
 			{
-				SendKeys.SendWait("{BACKSPACE}");
+				SendKeys.Send("{BACKSPACE}");
 				return;
 			}
-			// SendKeys gives + ^ % ~ ( ) [ ] { } a meaning of their own, so they go in braces.
-			string keys = string.Empty;
-			foreach (char c in ch)
+			int index = SHIFTED.IndexOf(ch);
+			if (combination == EKeyboardCombination.SHIFT && index >= 0)
 			{
-				keys += "+^%~()[]{}".IndexOf(c) >= 0 ? "{" + c + "}" : c.ToString();
+				SendKeys.Send("+" + Escape(UNSHIFTED[index]));
 			}
-			SendKeys.SendWait(keys);
+			else
+			{
+				SendKeys.Send(Escape(ch[0]));
+			}
+		}
+
+		/// <summary>
+		/// SendKeys gives + ^ % ~ ( ) [ ] { } a meaning of their own, so they go in braces.
+		/// </summary>
+		private static string Escape(char c)
+		{
+			return "+^%~()[]{}".IndexOf(c) >= 0 ? "{" + c + "}" : c.ToString();
 		}
 
 		public void SimulateEnterKeyStroke()
 		{
-			SendKeys.SendWait("{ENTER}");
+			SendKeys.Send("{ENTER}");
 		}
 	}
 }

@@ -1,0 +1,118 @@
+using System;
+using System.Windows.Forms;
+using AlraLio.UI.VirtualKeyboard;
+using GenericGUI;
+using NUnit.Framework;
+
+namespace AlraLio.UI.Tests
+{
+    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    public class KeyboardTests
+    {
+        private Form m_parent;
+
+        [SetUp]
+        public void SetUp()
+        {
+            m_parent = new Form();
+            m_parent.Show();
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            VirtualKeyboardFactory.SetKeyboardType(EKeyboardType.SIMPLE);
+            m_parent.Dispose();
+        }
+
+        /// <summary>
+        /// Presses the keys of the dialog's keyboard panel one after another; they type through
+        /// SendKeys, which the dialog's message loop delivers.
+        /// </summary>
+        private static void Press<TForm>(params string[] keys) where TForm : Form
+        {
+            Action<TForm>[] steps = new Action<TForm>[keys.Length];
+            for (int i = 0; i < keys.Length; i++)
+            {
+                string key = keys[i];
+                steps[i] = dlg => Ui.Click(Ui.Get<Control>(dlg, "m_pnlVirtualKeyboard"), key);
+            }
+            Ui.OnShownSteps(steps);
+        }
+
+        [Test]
+        public void SimpleKeyboardTypesTextAndCancelGivesNull()
+        {
+            Shower shower = new Shower(m_parent);
+            Press<DlgVirtualKeyboard>("m_btnEnter", "m_btnSpace", "m_btnA", "m_btnB", "m_btnSpace", "m_btn1", "m_btnEnter");
+            Assert.AreEqual("AB 1", shower.PopupVirtualKeyboard("NAME", ""));
+
+            Press<DlgVirtualKeyboard>("m_btnA", "m_btnCancel");
+            Assert.IsNull(shower.PopupVirtualKeyboard("NAME", ""));
+        }
+
+        [Test]
+        public void InternationalKeyboardTypesTheCharacterOfEachLayer()
+        {
+            VirtualKeyboardFactory.SetKeyboardType(EKeyboardType.INTERNATIONAL);
+            var keyboard = new AlraLio.UI.VirtualKeyboard.VirtualKeyboard(new VirtualKeyboardFactory());
+            Press<DlgInternationalVirtualKeyboard>("m_btnQ", "m_btnLeftShift", "m_btn1", "m_btnQ", "m_btnEnter");
+            Assert.AreEqual("q!Q", keyboard.GetKeyboardString(m_parent, "TITLE", ""));
+        }
+    
+        [Test]
+        public void TouchedFieldTakesTheTypedText()
+        {
+            var field = new AlraLio.UI.BravoTia.Buttons.BtnEditBox();
+            bool changed = false;
+            field.TextChangedEvent += () => changed = true;
+            m_parent.Controls.Add(field);
+            Press<DlgVirtualKeyboard>("m_btnC", "m_btnEnter");
+            Ui.Click(field);
+            Assert.AreEqual("C", field.Text);
+            Assert.IsTrue(changed);
+        }
+
+        [Test]
+        public void NameWithForbiddenCharactersIsRefusedAndTheLastValidOneComesBack()
+        {
+            var button = new AlraLio.UI.Scalable.Control.BtnEditBox();
+            m_parent.Controls.Add(button);
+            string message = null;
+            bool keyboardReopened = false;
+            Ui.OnShown<AlraLio.UI.Scalable.Form.DlgMessageBox>(dlg =>
+            {
+                message = Ui.Get<Control>(dlg, "m_Message").Text;
+                Ui.Click(dlg, "m_btnOK");
+            });
+            Ui.OnShown<DlgVirtualKeyboard>(dlg =>
+            {
+                keyboardReopened = true;
+                Ui.Click(Ui.Get<Control>(dlg, "m_pnlVirtualKeyboard"), "m_btnCancel");
+            });
+            Assert.IsFalse(BtnEditBoxHelper.CheckForValidName("a*b", button, "last"));
+            Assert.AreEqual("File name can not contain the following characters /\\?:*<>|", message);
+            Assert.AreEqual("last", button.GetValue());
+            Assert.IsTrue(keyboardReopened);
+            Assert.IsTrue(BtnEditBoxHelper.CheckForValidName("ab", button, "last"));
+        }
+
+        [Test]
+        public void NameDialogReturnsTheTypedNameOnceDoneIsEnabled()
+        {
+            bool doneEnabledBefore = true, doneEnabledAfter = false;
+            Ui.OnShown<LibraryUI.FrmChangeName>(dlg =>
+            {
+                Control done = Ui.Get<Control>(dlg, "m_btnDone");
+                doneEnabledBefore = done.Enabled;
+                Press<DlgVirtualKeyboard>("m_btnX", "m_btnEnter");
+                dlg.FireEditBoxClick();
+                doneEnabledAfter = done.Enabled;
+                Ui.Click(done);
+            });
+            Assert.AreEqual("X", new Shower(m_parent).PopupInputDialog("NAME"));
+            Assert.IsFalse(doneEnabledBefore);
+            Assert.IsTrue(doneEnabledAfter);
+        }
+    }
+}
