@@ -36,6 +36,7 @@ namespace Example
                 VirtualKeyboardFactory.SetKeyboardType(EKeyboardType.SIMPLE);
             });
             Add("Name", () => shower.PopupInputDialog("NAME"));
+            Add("Keypad", () => new AlraLio.UI.NumericKeyPadShower().ShowDialog("0"));
             Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 

@@ -1,0 +1,107 @@
+using System;
+using System.Windows.Forms;
+using AlraLio.ATSII.UI;
+using AlraLio.UI.BravoTia;
+using AlraLio.UI.Scalable.Control;
+using NUnit.Framework;
+
+namespace AlraLio.UI.Tests
+{
+    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    public class KeypadTests
+    {
+        private Form m_parent;
+
+        [SetUp]
+        public void SetUp()
+        {
+            m_parent = new Form { ClientSize = new System.Drawing.Size(800, 600) };
+            m_parent.Show();
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            m_parent.Dispose();
+        }
+
+        /// <summary>
+        /// Presses the keys of the keypad panel (a field of the dialog) one after another.
+        /// </summary>
+        private static void Press<TForm>(string panel, params string[] keys) where TForm : Form
+        {
+            Action<TForm>[] steps = new Action<TForm>[keys.Length];
+            for (int i = 0; i < keys.Length; i++)
+            {
+                string key = keys[i];
+                steps[i] = dlg => Ui.Click(Ui.Get<Control>(panel == null ? (object)dlg : Ui.Get<Control>(dlg, panel), key));
+            }
+            Ui.OnShownSteps(steps);
+        }
+
+        private static void PressKeypad(params string[] keys)
+        {
+            Press<DlgNumericKeyPad>("m_numericKeyPadPanel", keys);
+        }
+
+        [Test]
+        public void KeypadEntersADecimalAndRefusesAFifthIntegerDigit()
+        {
+            PressKeypad("m_btnKey1", "m_btnKey2", "m_btnKeyDot", "m_btnKey5", "m_btnKeyEnter");
+            NumbericKeyPadShowerResult result = new NumericKeyPadShower().ShowDialog("0");
+            Assert.IsTrue(result.HasResult);
+            Assert.AreEqual(12.5, result.Result, 1e-6);
+
+            PressKeypad("m_btnKeyClr", "m_btnKey1", "m_btnKey2", "m_btnKey3", "m_btnKey4", "m_btnKey5", "m_btnKeyEnter");
+            Assert.AreEqual(1234, new NumericKeyPadShower().ShowDialog("0").Result, 1e-6);
+
+            PressKeypad("m_btnKeyEnter");
+            Assert.IsFalse(new NumericKeyPadShower().ShowDialog("7").HasResult, "an unchanged value is no result");
+        }
+
+        [Test]
+        public void NumericFieldClampsToItsMaximum()
+        {
+            var field = new BtnNumericEditable();
+            m_parent.Controls.Add(field);
+            field.SetMinValue(0);
+            field.SetMaxValue(50);
+            bool violated = false;
+            field.MaxValueViolationEvent += () => violated = true;
+            PressKeypad("m_btnKeyClr", "m_btnKey7", "m_btnKey5", "m_btnKeyEnter");
+            Ui.Click(field);
+            Assert.AreEqual(50f, field.GetValue());
+            Assert.IsTrue(violated);
+            Assert.Throws<ArgumentException>(() => field.SetMinValue(60));
+        }
+
+        [Test]
+        public void StartingZoneKeypadAddsTheQuarterChosen()
+        {
+            float entered = 0;
+            Press<DlgStartingZoneNumericKeyPad>(null, "_btnKeyOneHalf");
+            Press<DlgStartingZoneNumericKeyPad>("_numericKeyPadPanel", "m_btnKey3", "m_btnKeyEnter");
+            var dlg = new DlgStartingZoneNumericKeyPad();
+            dlg.EnterButtonClicked += value => entered = value;
+            dlg.ShowDialog(m_parent);
+            Assert.AreEqual(3.5f, entered);
+        }
+
+        [Test]
+        public void RaisingTheActionTolerancePushesTheControlOneUp()
+        {
+            var widget = new TarTolWidget();
+            m_parent.Controls.Add(widget);
+            widget.SetTarTolData(0.1, 0.2, 1.0);
+            PressKeypad("m_btnKeyClr", "m_btnKey3", "m_btnKeyEnter");
+            Ui.Click(Ui.Get<Control>(widget, "_editbxAction"));
+            Assert.AreEqual(3.0, widget.ActionTolerance);
+            Assert.AreEqual(3.0, widget.ControlTolerance);
+
+            PressKeypad("m_btnKeyClr", "m_btnKey1", "m_btnKeyEnter");
+            Ui.Click(Ui.Get<Control>(widget, "_editbxControl"));
+            Assert.AreEqual(1.0, widget.ControlTolerance);
+            Assert.AreEqual(1.0, widget.ActionTolerance);
+        }
+    }
+}
