@@ -37,6 +37,7 @@ namespace Example
             });
             Add("Name", () => shower.PopupInputDialog("NAME"));
             Add("Keypad", () => new AlraLio.UI.NumericKeyPadShower().ShowDialog("0"));
+            Add("Long task", () => new ShowerWaitDialog(this).ShowWaitDialog(new GenericLongTask(obj => System.Threading.Thread.Sleep(2000)), null, "WORKING"));
             Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 

@@ -177,9 +177,10 @@ namespace AlraLio.UI.Scalable.Form
 			{
 				_components?.Dispose();
 			}
-			// When called off the UI thread, base disposal is queued to the creating thread, and
-			// this method returns before it runs.
-			if (InvokeRequired)
+			// When called off the UI thread while the window exists, base disposal is queued to the
+			// creating thread, and this method returns before it runs. A finalizer reaching a form
+			// whose window is gone disposes it here (Mono reports InvokeRequired even then).
+			if (InvokeRequired && IsHandleCreated)
 			{
 				BeginInvoke((MethodInvoker)(base.Dispose));
 			}
