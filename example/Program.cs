@@ -38,6 +38,13 @@ namespace Example
             Add("Name", () => shower.PopupInputDialog("NAME"));
             Add("Keypad", () => new AlraLio.UI.NumericKeyPadShower().ShowDialog("0"));
             Add("Long task", () => new ShowerWaitDialog(this).ShowWaitDialog(new GenericLongTask(obj => System.Threading.Thread.Sleep(2000)), null, "WORKING"));
+            Add("List picker", () =>
+            {
+                var picker = new AlraLio.UI.Scalable.Control.DlgListPicker();
+                picker.SetTitles("INKS", "Inks");
+                picker.SetListItems(new[] { "Cyan", "Magenta", "Yellow", "Black", "Orange", "Green" });
+                picker.ShowDialog(this);
+            });
             Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 

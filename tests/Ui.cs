@@ -20,6 +20,15 @@ namespace AlraLio.UI.Tests
         }
 
         /// <summary>
+        /// A touch at a point of a control that finds what was touched from where.
+        /// </summary>
+        public static void ClickAt(Control control, int x, int y)
+        {
+            typeof(Control).GetMethod("OnMouseClick", Any)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+        }
+
+        /// <summary>
         /// A named control of a form or control (a designer field, searched up the base classes).
         /// </summary>
         public static T Get<T>(object owner, string name)
