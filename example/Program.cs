@@ -45,6 +45,12 @@ namespace Example
                 picker.SetListItems(new[] { "Cyan", "Magenta", "Yellow", "Black", "Orange", "Green" });
                 picker.ShowDialog(this);
             });
+            Add("Library", () =>
+            {
+                var library = new LibraryUI.DlgLibrary();
+                library.ILibraryUserControl.ReloadSelectionList(new System.Collections.ArrayList { "Job 1", "Job 2", "Job 3" }, 0);
+                library.ShowDialog(this);
+            });
             Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 
