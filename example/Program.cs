@@ -51,6 +51,18 @@ namespace Example
                 library.ILibraryUserControl.ReloadSelectionList(new System.Collections.ArrayList { "Job 1", "Job 2", "Job 3" }, 0);
                 library.ShowDialog(this);
             });
+            Add("Colour bar", () =>
+            {
+                var patches = new AlraLio.UI.Scalable.Control.ColorRegion.ColorRegionWeightedObjectArrayList();
+                foreach (Color color in new[] { Color.Cyan, Color.Magenta, Color.Yellow, Color.Black, Color.Orange, Color.Green })
+                {
+                    patches.Add(new AlraLio.UI.Scalable.Control.ColorRegion.ColorRegionWeightedObject(1, color, new AlraLio.ColorEnumerations.ColorStructs.DENSITYSTRUCT_NS()));
+                }
+                var bar = new AlraLio.UI.Scalable.Control.ColorRegion.ColorRegionSeriesHolderUserControl { Size = new Size(600, 80), Dock = DockStyle.Bottom };
+                Controls.Add(bar);
+                bar.LoadColorBar(patches, new AlraLio.UI.Scalable.Control.ColorRegion.ColorRegionSeriesPainter(),
+                    new AlraLio.UI.SeriesHolder.OneStepSelectorBusinessLogic(6, 2), true, 6);
+            });
             Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 

@@ -29,6 +29,15 @@ namespace AlraLio.UI.Tests
         }
 
         /// <summary>
+        /// A press of the finger at the middle of a control that reacts to the press itself.
+        /// </summary>
+        public static void Press(Control control)
+        {
+            typeof(Control).GetMethod("OnMouseDown", Any).Invoke(control,
+                new object[] { new MouseEventArgs(MouseButtons.Left, 1, control.Width / 2, control.Height / 2, 0) });
+        }
+
+        /// <summary>
         /// A named control of a form or control (a designer field, searched up the base classes).
         /// </summary>
         public static T Get<T>(object owner, string name)

@@ -639,6 +639,27 @@ namespace AlraLio.UI.SeriesHolder.UI
                 return;
             }
 
+            // The transparent selector repaints through this control's OnPaint, which comes back
+            // here; the nested call must not refresh the selector again.
+            if (m_bPaintingSelector)
+            {
+                return;
+            }
+            m_bPaintingSelector = true;
+            try
+            {
+                PaintSelectorNow();
+            }
+            finally
+            {
+                m_bPaintingSelector = false;
+            }
+        }
+
+        private bool m_bPaintingSelector;
+
+        private void PaintSelectorNow()
+        {
             if (m_SelectorBusinessLogic.GetStartSelection() != -1
                   && m_SelectorBusinessLogic.GetEndSelection() != -1)
             {
