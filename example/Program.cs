@@ -63,6 +63,7 @@ namespace Example
                 bar.LoadColorBar(patches, new AlraLio.UI.Scalable.Control.ColorRegion.ColorRegionSeriesPainter(),
                     new AlraLio.UI.SeriesHolder.OneStepSelectorBusinessLogic(6, 2), true, 6);
             });
+            Add("Wizard", () => new AlraLio.UI.Wizard.DlgWizard().ShowDialog(this));
             Add("Save prompt", () => new SaveAndOpenTargetWarningShower(this).PopUpPressAndInkWarningBox("Save first?", "SAVE"));
         }
 

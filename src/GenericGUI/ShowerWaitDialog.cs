@@ -91,6 +91,13 @@ namespace GenericGUI
                 return;
             }
 
+            // A task that ends before the dialog has its window waits for it, because there is
+            // nothing to post the close to until then.
+            while (!m_DlgWait.IsHandleCreated)
+            {
+                Thread.Sleep(10);
+            }
+
             SynchronizedInvokeHelper.BeginExecuteOnCreateThread(
                 m_DlgWait,
                 delegate()
