@@ -166,5 +166,28 @@ namespace AlraLio.UI.Tests
                 ScreenResolution.ResetScalingOverrides();
             }
         }
+    
+        [Test]
+        public void ChartPdfAndProgressWrappersScaleWithTheScreen()
+        {
+            IScalable[] wrappers = { new ScalableGraph { Size = new Size(300, 200) }, new ScalablePDFViewer { Size = new Size(300, 200) },
+                new ScalableSPB { Size = new Size(300, 200) } };
+            ScreenResolution.TargetScreenWidth = ScreenResolution.GetCurrentScreenWidth() * 2;
+            ScreenResolution.TargetScreenHeight = ScreenResolution.GetCurrentScreenHeight() * 2;
+            try
+            {
+                foreach (IScalable wrapper in wrappers)
+                {
+                    wrapper.SaveCurrentLocationAsOriginal();
+                    wrapper.Scale();
+                    Assert.AreEqual(new Size(150, 100), ((Control)wrapper).ClientSize, wrapper.GetType().Name);
+                }
+                Assert.IsNotNull(((ScalableGraph)wrappers[0]).GetChartViewer());
+            }
+            finally
+            {
+                ScreenResolution.ResetScalingOverrides();
+            }
+        }
     }
 }
