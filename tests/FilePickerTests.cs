@@ -5,28 +5,19 @@ using NUnit.Framework;
 
 namespace AlraLio.UI.Tests
 {
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
-    public class FilePickerTests
+    [TestFixture]
+    public class FilePickerTests : CallerFormFixture
     {
-        private Form m_parent;
         private Shower m_shower;
         private string m_folder;
 
         [SetUp]
         public void SetUp()
         {
-            m_parent = new Form();
-            m_parent.Show();
             m_shower = new Shower(m_parent);
             // Mono's file dialogs start in the last folder used, so the folder is left in place.
             m_folder = Path.Combine(Path.GetTempPath(), "pickers-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(m_folder);
-        }
-
-        [TearDown]
-        public void TearDown()
-        {
-            m_parent.Dispose();
         }
 
         private string MakeFile(string name)

@@ -6,48 +6,23 @@ using NUnit.Framework;
 
 namespace AlraLio.UI.Tests
 {
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
-    public class KeyboardTests
+    [TestFixture]
+    public class KeyboardTests : CallerFormFixture
     {
-        private Form m_parent;
-
-        [SetUp]
-        public void SetUp()
-        {
-            m_parent = new Form();
-            m_parent.Show();
-        }
-
         [TearDown]
         public void TearDown()
         {
             VirtualKeyboardFactory.SetKeyboardType(EKeyboardType.SIMPLE);
-            m_parent.Dispose();
-        }
-
-        /// <summary>
-        /// Presses the keys of the dialog's keyboard panel one after another; they type through
-        /// SendKeys, which the dialog's message loop delivers.
-        /// </summary>
-        private static void Press<TForm>(params string[] keys) where TForm : Form
-        {
-            Action<TForm>[] steps = new Action<TForm>[keys.Length];
-            for (int i = 0; i < keys.Length; i++)
-            {
-                string key = keys[i];
-                steps[i] = dlg => Ui.Click(Ui.Get<Control>(dlg, "m_pnlVirtualKeyboard"), key);
-            }
-            Ui.OnShownSteps(steps);
         }
 
         [Test]
         public void SimpleKeyboardTypesTextAndCancelGivesNull()
         {
             Shower shower = new Shower(m_parent);
-            Press<DlgVirtualKeyboard>("m_btnEnter", "m_btnSpace", "m_btnA", "m_btnB", "m_btnSpace", "m_btn1", "m_btnEnter");
+            Ui.PressKeys<DlgVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnEnter", "m_btnSpace", "m_btnA", "m_btnB", "m_btnSpace", "m_btn1", "m_btnEnter");
             Assert.AreEqual("AB 1", shower.PopupVirtualKeyboard("NAME", ""));
 
-            Press<DlgVirtualKeyboard>("m_btnA", "m_btnCancel");
+            Ui.PressKeys<DlgVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnA", "m_btnCancel");
             Assert.IsNull(shower.PopupVirtualKeyboard("NAME", ""));
         }
 
@@ -56,7 +31,7 @@ namespace AlraLio.UI.Tests
         {
             VirtualKeyboardFactory.SetKeyboardType(EKeyboardType.INTERNATIONAL);
             var keyboard = new AlraLio.UI.VirtualKeyboard.VirtualKeyboard(new VirtualKeyboardFactory());
-            Press<DlgInternationalVirtualKeyboard>("m_btnQ", "m_btnLeftShift", "m_btn1", "m_btnQ", "m_btnEnter");
+            Ui.PressKeys<DlgInternationalVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnQ", "m_btnLeftShift", "m_btn1", "m_btnQ", "m_btnEnter");
             Assert.AreEqual("q!Q", keyboard.GetKeyboardString(m_parent, "TITLE", ""));
         }
     
@@ -67,7 +42,7 @@ namespace AlraLio.UI.Tests
             bool changed = false;
             field.TextChangedEvent += () => changed = true;
             m_parent.Controls.Add(field);
-            Press<DlgVirtualKeyboard>("m_btnC", "m_btnEnter");
+            Ui.PressKeys<DlgVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnC", "m_btnEnter");
             Ui.Click(field);
             Assert.AreEqual("C", field.Text);
             Assert.IsTrue(changed);
@@ -105,7 +80,7 @@ namespace AlraLio.UI.Tests
             {
                 Control done = Ui.Get<Control>(dlg, "m_btnDone");
                 doneEnabledBefore = done.Enabled;
-                Press<DlgVirtualKeyboard>("m_btnX", "m_btnEnter");
+                Ui.PressKeys<DlgVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnX", "m_btnEnter");
                 dlg.FireEditBoxClick();
                 doneEnabledAfter = done.Enabled;
                 Ui.Click(done);

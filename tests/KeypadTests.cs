@@ -7,41 +7,12 @@ using NUnit.Framework;
 
 namespace AlraLio.UI.Tests
 {
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
-    public class KeypadTests
+    [TestFixture]
+    public class KeypadTests : CallerFormFixture
     {
-        private Form m_parent;
-
-        [SetUp]
-        public void SetUp()
-        {
-            m_parent = new Form { ClientSize = new System.Drawing.Size(800, 600) };
-            m_parent.Show();
-        }
-
-        [TearDown]
-        public void TearDown()
-        {
-            m_parent.Dispose();
-        }
-
-        /// <summary>
-        /// Presses the keys of the keypad panel (a field of the dialog) one after another.
-        /// </summary>
-        private static void Press<TForm>(string panel, params string[] keys) where TForm : Form
-        {
-            Action<TForm>[] steps = new Action<TForm>[keys.Length];
-            for (int i = 0; i < keys.Length; i++)
-            {
-                string key = keys[i];
-                steps[i] = dlg => Ui.Click(Ui.Get<Control>(panel == null ? (object)dlg : Ui.Get<Control>(dlg, panel), key));
-            }
-            Ui.OnShownSteps(steps);
-        }
-
         private static void PressKeypad(params string[] keys)
         {
-            Press<DlgNumericKeyPad>("m_numericKeyPadPanel", keys);
+            Ui.PressKeys<DlgNumericKeyPad>("m_numericKeyPadPanel", keys);
         }
 
         [Test]
@@ -79,8 +50,8 @@ namespace AlraLio.UI.Tests
         public void StartingZoneKeypadAddsTheQuarterChosen()
         {
             float entered = 0;
-            Press<DlgStartingZoneNumericKeyPad>(null, "_btnKeyOneHalf");
-            Press<DlgStartingZoneNumericKeyPad>("_numericKeyPadPanel", "m_btnKey3", "m_btnKeyEnter");
+            Ui.PressKeys<DlgStartingZoneNumericKeyPad>(null, "_btnKeyOneHalf");
+            Ui.PressKeys<DlgStartingZoneNumericKeyPad>("_numericKeyPadPanel", "m_btnKey3", "m_btnKeyEnter");
             var dlg = new DlgStartingZoneNumericKeyPad();
             dlg.EnterButtonClicked += value => entered = value;
             dlg.ShowDialog(m_parent);

@@ -11,24 +11,10 @@ using BravoTiaListBoxItem = AlraLio.UI.BravoTia.ListBox.ListBoxItem;
 
 namespace AlraLio.UI.Tests
 {
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
-    public class ListBoxTests
+    [TestFixture]
+    public class ListBoxTests : CallerFormFixture
     {
         private static readonly string[] Names = { "Cyan", "Magenta", "Yellow", "Black", "Orange", "Green", "Violet", "Red" };
-        private Form m_parent;
-
-        [SetUp]
-        public void SetUp()
-        {
-            m_parent = new Form { ClientSize = new System.Drawing.Size(1000, 900) };
-            m_parent.Show();
-        }
-
-        [TearDown]
-        public void TearDown()
-        {
-            m_parent.Dispose();
-        }
 
         private static ScalableListBoxItem Row(CtrlScalableListBox list, int row)
         {

@@ -9,24 +9,15 @@ using NUnit.Framework;
 
 namespace AlraLio.UI.Tests
 {
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
-    public class MessageTests
+    [TestFixture]
+    public class MessageTests : CallerFormFixture
     {
-        private Form m_parent;
         private Shower m_shower;
 
         [SetUp]
         public void SetUp()
         {
-            m_parent = new Form();
-            m_parent.Show();
             m_shower = new Shower(m_parent);
-        }
-
-        [TearDown]
-        public void TearDown()
-        {
-            m_parent.Dispose();
         }
 
         /// <summary>

@@ -9,24 +9,9 @@ using NUnit.Framework;
 
 namespace AlraLio.UI.Tests
 {
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
-    public class SelectorTests
+    [TestFixture]
+    public class SelectorTests : CallerFormFixture
     {
-        private Form m_parent;
-
-        [SetUp]
-        public void SetUp()
-        {
-            m_parent = new Form { ClientSize = new Size(800, 300) };
-            m_parent.Show();
-        }
-
-        [TearDown]
-        public void TearDown()
-        {
-            m_parent.Dispose();
-        }
-
         private SeriesHolderUserControl Holder(SelectorBusinessLogic logic, int patches)
         {
             var holder = new SeriesHolderUserControl { Size = new Size(500, 80) };

@@ -118,6 +118,21 @@ namespace AlraLio.UI.Tests
         }
 
         /// <summary>
+        /// Once a form of the type shows, touches the keys one tick apart: named controls of the
+        /// panel that is the named field of the form, or of the form itself when panel is null.
+        /// </summary>
+        public static void PressKeys<TForm>(string panel, params string[] keys) where TForm : Form
+        {
+            Action<TForm>[] steps = new Action<TForm>[keys.Length];
+            for (int i = 0; i < keys.Length; i++)
+            {
+                string key = keys[i];
+                steps[i] = form => Click(panel == null ? (object)form : Get<Control>(form, panel), key);
+            }
+            OnShownSteps(steps);
+        }
+
+        /// <summary>
         /// Once a Windows Forms common dialog shows, runs the action on the dialog object.
         /// </summary>
         public static void OnCommonDialog<TDialog>(Action<TDialog> action) where TDialog : CommonDialog
