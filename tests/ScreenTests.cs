@@ -147,6 +147,9 @@ namespace AlraLio.UI.Tests
         [Test]
         public void DialogShrinksForASmallerScreen()
         {
+            // Disposing any form resets the targets, so earlier tests' forms are finalized first.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             // A 1280 x 1024 screen seen from the 1920 x 1080 one the tests run on.
             ScreenResolution.TargetScreenWidth = ScreenResolution.GetCurrentScreenWidth() * 1920 / 1280;
             ScreenResolution.TargetScreenHeight = ScreenResolution.GetCurrentScreenHeight() * 1080 / 1024;
@@ -170,6 +173,8 @@ namespace AlraLio.UI.Tests
         [Test]
         public void ChartPdfAndProgressWrappersScaleWithTheScreen()
         {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             IScalable[] wrappers = { new ScalableGraph { Size = new Size(300, 200) }, new ScalablePDFViewer { Size = new Size(300, 200) },
                 new ScalableSPB { Size = new Size(300, 200) } };
             ScreenResolution.TargetScreenWidth = ScreenResolution.GetCurrentScreenWidth() * 2;

@@ -29,6 +29,8 @@ namespace AlraLio.UI.Tests
         [Test]
         public void ScaleResizesToTheScreen()
         {
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
             using (var button = new BtnOK())
             {
                 ScreenResolution.TargetScreenWidth = ScreenResolution.GetCurrentScreenWidth() * 2;
