@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using AlraLio.UI.BravoTia;
 using AlraLio.UI.BravoTia.Buttons;
@@ -56,6 +57,18 @@ namespace AlraLio.UI.Tests
             Ui.Click(tabs, "m_btnTabPage2");
             Assert.AreEqual(2, reported);
             Assert.AreEqual(2, tabs.SelectedTabPageIndex);
+        }
+
+        [Test]
+        public void TabControlReportsTheTappedHeader()
+        {
+            var tabs = new AlraLio.UI.BravoTia.TabbedControl.ScalableTabControl();
+            tabs.AddTabPage("Inks", new ScalablePanel());
+            tabs.AddTabPage("Paper", new ScalablePanel());
+            int reported = -1;
+            tabs.TabPageSelected += index => reported = index;
+            Ui.Click(tabs.Controls.OfType<AlraLio.UI.BravoTia.TabbedControl.BtnTabHeader>().ElementAt(1));
+            Assert.AreEqual(1, reported);
         }
 
         [Test]

@@ -379,7 +379,7 @@ namespace AlraLio.UI.BravoTia.TabbedControl
 
             tabbedPage.SelectTab();
 
-            TabPageSelected?.Invoke(tabbedPage.TabIndex);
+            TabPageSelected?.Invoke(_tabbedPages.IndexOf(tabbedPage));
             ResumeLayout();
         }
 
