@@ -15,10 +15,10 @@ namespace AlraLio.UI.Tests
         }
 
         [Test]
-        public void SimpleKeyboardTypesTextAndCancelGivesNull()
+        public void SimpleKeyboardTypesAndDeletesTextAndCancelGivesNull()
         {
             Shower shower = new Shower(m_parent);
-            Ui.PressKeys<DlgVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnEnter", "m_btnSpace", "m_btnA", "m_btnB", "m_btnSpace", "m_btn1", "m_btnEnter");
+            Ui.PressKeys<DlgVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnEnter", "m_btnSpace", "m_btnA", "m_btnB", "m_btnSpace", "m_btn1", "m_btn2", "m_btnDelete", "m_btnEnter");
             Assert.AreEqual("AB 1", shower.PopupVirtualKeyboard("NAME", ""));
 
             Ui.PressKeys<DlgVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnA", "m_btnCancel");
@@ -26,12 +26,12 @@ namespace AlraLio.UI.Tests
         }
 
         [Test]
-        public void InternationalKeyboardTypesTheCharacterOfEachLayer()
+        public void InternationalKeyboardTypesTheCharacterOfEachLayerAndMovesTheCaret()
         {
             VirtualKeyboardFactory.SetKeyboardType(EKeyboardType.INTERNATIONAL);
             var keyboard = new AlraLio.UI.VirtualKeyboard.VirtualKeyboard(new VirtualKeyboardFactory());
-            Ui.PressKeys<DlgInternationalVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnQ", "m_btnLeftShift", "m_btn1", "m_btnQ", "m_btnEnter");
-            Assert.AreEqual("q!Q", keyboard.GetKeyboardString(m_parent, "TITLE", ""));
+            Ui.PressKeys<DlgInternationalVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnQ", "m_btnLeftShift", "m_btn1", "m_btnQ", "m_btnLeft", "m_btnW", "m_btnEnter");
+            Assert.AreEqual("q!WQ", keyboard.GetKeyboardString(m_parent, "TITLE", ""));
         }
     
         [Test]

@@ -120,6 +120,7 @@ namespace AlraLio.UI.Tests
         /// <summary>
         /// Once a form of the type shows, touches the keys one tick apart: named controls of the
         /// panel that is the named field of the form, or of the form itself when panel is null.
+        /// A key that can take the focus takes it first, as a tap does under Mono.
         /// </summary>
         public static void PressKeys<TForm>(string panel, params string[] keys) where TForm : Form
         {
@@ -127,7 +128,15 @@ namespace AlraLio.UI.Tests
             for (int i = 0; i < keys.Length; i++)
             {
                 string key = keys[i];
-                steps[i] = form => Click(panel == null ? (object)form : Get<Control>(form, panel), key);
+                steps[i] = form =>
+                {
+                    Control control = Get<Control>(panel == null ? (object)form : Get<Control>(form, panel), key);
+                    if (control.CanSelect)
+                    {
+                        control.Select();
+                    }
+                    Click(control);
+                };
             }
             OnShownSteps(steps);
         }

@@ -23,6 +23,9 @@ namespace AlraLio.UI.Scalable.Control
 
 		public ScalableButton()
 		{
+			// A tap leaves the keyboard focus where it was, as a click on a plain Control does on
+			// Windows: the on-screen keyboards type into the text box that keeps it.
+			SetStyle(ControlStyles.Selectable, false);
 		}
 
 		/// <summary>

@@ -11,9 +11,14 @@ namespace AlraLio.Utility.Keyboard
 		private const string UNSHIFTED = "`1234567890-=qwertyuiop[]\\asdfghjkl;'zxcvbnm,./ ";
 		private const string SHIFTED = "~!@#$%^&*()_+QWERTYUIOP{}|ASDFGHJKL:\"ZXCVBNM<>? ";
 
+		// The arrow key codes of the international keyboard, in the order of ARROW_KEYS.
+		private const string ARROWS = "\u001a\u001c\u001b\u0019";
+		private static readonly string[] ARROW_KEYS = { "{UP}", "{DOWN}", "{LEFT}", "{RIGHT}" };
+
 		/// <summary>
 		/// One entry a key: its character at the normal, shift and control-alt levels. Backspace
-		/// gives "\b"; a key with no character, or with none at a level, gives "".
+		/// gives "\b" and an arrow key its caret movement at every level; a key with no character,
+		/// or with none at a level, gives "".
 		/// </summary>
 		public KeyboardMap BuildKeyboard(byte[] virtualKeys)
 		{
@@ -24,9 +29,10 @@ namespace AlraLio.Utility.Keyboard
 			{
 				char key = (char)virtualKeys[i];
 				int index = UNSHIFTED.IndexOf(key);
-				normal[i] = index >= 0 ? key.ToString() : key == '\b' ? "\b" : string.Empty;
+				int arrow = ARROWS.IndexOf(key);
+				controlAlt[i] = key == '\b' ? "\b" : arrow >= 0 ? ARROW_KEYS[arrow] : string.Empty;
+				normal[i] = index >= 0 ? key.ToString() : controlAlt[i];
 				shift[i] = index >= 0 ? SHIFTED[index].ToString() : normal[i];
-				controlAlt[i] = key == '\b' ? "\b" : string.Empty;
 			}
 			return new KeyboardMap(normal, shift, controlAlt);
 		}
@@ -54,13 +60,17 @@ namespace AlraLio.Utility.Keyboard
 
 		/// <summary>
 		/// Types the character into the focused control: a character of the shift level is the
-		/// key of the normal level pressed with Shift.
+		/// key of the normal level pressed with Shift; an arrow key's entry moves the caret.
 		/// </summary>
 		public void PressAndReleaseKey(string ch, EKeyboardCombination combination)
 		{
 			if (ch == "\b")
 			{
-				SendKeys.Send("{BACKSPACE}");
+				ch = "{BACKSPACE}";
+			}
+			if (ch.Length > 1)
+			{
+				SendKeys.Send(ch);
 				return;
 			}
 			int index = SHIFTED.IndexOf(ch);
