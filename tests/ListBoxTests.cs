@@ -35,6 +35,18 @@ namespace AlraLio.UI.Tests
         }
 
         [Test]
+        public void TapOnTheDefaultKeyAboveTheListRaisesItsEvent()
+        {
+            var list = new CtrlScalableListBoxWithDefaultButton(Names, EListBoxItemType.NORMAL);
+            m_parent.Controls.Add(list);
+            bool raised = false;
+            list.DefaultButtonClick += (sender, e) => raised = true;
+            Control key = Ui.Get<Control>(list, "m_btnDefault");
+            Ui.Click(list.GetChildAtPoint(new System.Drawing.Point(key.Left + key.Width / 2, key.Top + key.Height / 2)));
+            Assert.IsTrue(raised);
+        }
+
+        [Test]
         public void FindNarrowsTheListOnEachKeystroke()
         {
             var list = new CtrlScalableListBox(Names, EListBoxItemType.NORMAL);

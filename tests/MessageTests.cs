@@ -152,6 +152,15 @@ namespace AlraLio.UI.Tests
             Assert.IsFalse(HourglassShown());
         }
 
+        [Test]
+        public void HourglassShowsAgainAfterAShowerIsDisposed()
+        {
+            new Shower(m_parent).Dispose();
+            m_shower.HourglassVisible = true;
+            Assert.IsTrue(HourglassShown());
+            m_shower.HourglassVisible = false;
+        }
+
         private static bool HourglassShown()
         {
             foreach (Form form in Application.OpenForms)

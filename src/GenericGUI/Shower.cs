@@ -779,13 +779,15 @@ namespace GenericGUI
         private static FrmHourGlass FrmmHourGlass;
 
         /// <summary>
-        /// The hourglass form is static, so disposing any Shower disposes it for every instance.
+        /// The hourglass form is static, so disposing any Shower disposes it for every instance;
+        /// the next show creates a new one.
         /// </summary>
         public void Dispose()
         {
             if(FrmmHourGlass != null)
             {
                 FrmmHourGlass.Dispose();
+                FrmmHourGlass = null;
             }
         }
     }

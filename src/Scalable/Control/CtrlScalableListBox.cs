@@ -510,8 +510,8 @@ namespace AlraLio.UI.Scalable.Control
 			//After all controls adjusted properly we need to adjust
 			//the constaining panel control
 			ResizePanelBasedOnListBox();
-			// This has to follow the resize. The list box Y is taken from the title height, so the
-			// list sits directly under the title.
+			// This has to follow the resize. Here the list box Y is taken from the title height, so
+			// the list sits directly under the title, unless a subclass places it lower.
 			SetControlLocationsFromMemberLocationVariables();
 		}
 

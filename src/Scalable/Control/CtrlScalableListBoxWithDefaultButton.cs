@@ -112,6 +112,8 @@ namespace AlraLio.UI.Scalable.Control
         {            
             base.SetControlLocationsFromMemberLocationVariables();
             m_btnDefault.Location = m_locDefaultButton;
+            // The base puts the list right under the title; here it goes below the default button.
+            m_ListBox.Location = m_locListBox;
         }
 
         protected override void SaveControlLocationsToMemberLocationVariables()
