@@ -83,7 +83,9 @@ namespace AlraLio.UI.Tests
             Assert.IsFalse(solid.Enabled);
             Assert.IsFalse(Ui.Get<Checkbox>(options, "_chkbxPaperDE").IsChecked);
 
-            Ui.Click(Ui.Get<Checkbox>(options, "_chkbxCustomScoring").Controls[1]);
+            Checkbox custom = Ui.Get<Checkbox>(options, "_chkbxCustomScoring");
+            Ui.Click(custom.Controls[1]);
+            Assert.IsTrue(custom.IsChecked);
             Assert.IsFalse(g7.IsChecked);
             Assert.IsTrue(solid.Enabled);
             Assert.IsFalse(solid.IsChecked);

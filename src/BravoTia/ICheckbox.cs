@@ -8,7 +8,7 @@ namespace AlraLio.UI.BravoTia
     public interface ICheckbox
     {
         /// <summary>
-        /// Raised with the new checked state whenever it changes.
+        /// Raised with the new checked state whenever a tap changes it.
         /// </summary>
         event Action<bool> CheckBoxCheckedChanged;
         bool IsChecked { get; set; }

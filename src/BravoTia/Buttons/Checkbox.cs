@@ -15,7 +15,8 @@ namespace AlraLio.UI.BravoTia.Buttons
 		private bool m_bEnabled = true;
 
 		/// <summary>
-		/// Raised with the new state, only when the state changes.
+		/// Raised with the new state when a tap changes it. A change made through IsChecked raises
+		/// nothing, so the scoring presets can clear each other without undoing the one tapped.
 		/// </summary>
 		public event Action<bool> CheckBoxCheckedChanged;
 
@@ -23,6 +24,10 @@ namespace AlraLio.UI.BravoTia.Buttons
 		{
 			m_btnChecked.Click += OnButtonClick;
 			m_btnUnchecked.Click += OnButtonClick;
+			// Both faces keep the top-left corner when the box is resized: Mono moves only the
+			// visible one of two floating (unanchored) faces.
+			m_btnChecked.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
+			m_btnUnchecked.Anchor = m_btnChecked.Anchor;
 			Controls.Add(m_btnChecked);
 			Controls.Add(m_btnUnchecked);
 			Size = m_btnUnchecked.Size;
@@ -40,10 +45,6 @@ namespace AlraLio.UI.BravoTia.Buttons
 				}
 				m_bChecked = value;
 				ShowState();
-				if (CheckBoxCheckedChanged != null)
-				{
-					CheckBoxCheckedChanged(value);
-				}
 			}
 		}
 
@@ -65,6 +66,10 @@ namespace AlraLio.UI.BravoTia.Buttons
 			if (m_bEnabled)
 			{
 				IsChecked = !m_bChecked;
+				if (CheckBoxCheckedChanged != null)
+				{
+					CheckBoxCheckedChanged(m_bChecked);
+				}
 			}
 		}
 	}
