@@ -17,6 +17,8 @@ namespace Example
         {
             Text = "AlraLio.UI example";
             ClientSize = new System.Drawing.Size(640, 400);
+            // Mono keeps no dialog centred on its parent within the screen, so the parent is centred.
+            StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(m_buttons);
             Shower shower = new Shower(this);
             Add("Message", () => shower.PopupMessageBoxWithTitle("Hello from the library.", "MESSAGE"));
