@@ -14,16 +14,17 @@ namespace AlraLio.UI.Arrow
 
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SingleBitPerPixel;
 
-            Pen borderPen = new Pen(System.Drawing.Color.Black, 1.0f);
-            Brush filler = new SolidBrush(arrowColor);
-            
-            //Calculate the points of the arrow...
-            Point[] polygonPoints = GetArrowPolygonPoints(drawingArea, arrowDirection);
+            using (Pen borderPen = new Pen(System.Drawing.Color.Black, 1.0f))
+            using (Brush filler = new SolidBrush(arrowColor))
+            {
+                //Calculate the points of the arrow...
+                Point[] polygonPoints = GetArrowPolygonPoints(drawingArea, arrowDirection);
 
-            // The fill goes first so the 1-pixel outline is drawn over the fill's edge and stays
-            // visible.
-            g.FillPolygon(filler, polygonPoints);
-            g.DrawPolygon(borderPen, polygonPoints);
+                // The fill goes first so the 1-pixel outline is drawn over the fill's edge and stays
+                // visible.
+                g.FillPolygon(filler, polygonPoints);
+                g.DrawPolygon(borderPen, polygonPoints);
+            }
         }
 
         private static Point[] GetArrowPolygonPoints(Rectangle drawingArea, EArrowDirection arrowDirection)
