@@ -114,8 +114,8 @@ namespace AlraLio.UI.BravoTia.Buttons
             dialog.MaxCharsAllowed = MaxKeyboardCharacters;
 
             // The raw text would be masked by the Text getter when PasswordChar is set, so the
-            // keyboard is seeded with the displayed string.
-            dialog.SetValue(Text);
+            // keyboard is seeded with the real entry from GetValue.
+            dialog.SetValue(GetValue());
             dialog.ShowDialog();
 
             string textValue = dialog.GetValue();
