@@ -101,7 +101,7 @@ namespace AlraLio.UI.BravoTia
             _opacityIncrement = -OpacityDecrement;
 
             // Just a precaution.
-            if ((_thread != null) && (!_thread.Join(500)))
+            if ((_thread != null) && (_thread != Thread.CurrentThread) && (!_thread.Join(500)))
                 Close();
         }
 
