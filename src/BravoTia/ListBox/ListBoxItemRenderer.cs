@@ -129,9 +129,11 @@ namespace AlraLio.UI.BravoTia.ListBox
             // The 50x50 icon is centered vertically. It sits 65px from the right edge and can
             // extend beyond a row shorter than 50px.
             RectangleF measCondLabelRec = new RectangleF(xPos + 50, yPos, 50, 50);
-            // The resource is looked up each time the icon is drawn.
-            Image g7Image = (Image)new ComponentResourceManager(typeof(ListBoxItemColor)).GetObject("StaticG7Symbol");
-            g.DrawImage(g7Image, measCondLabelRec);
+            if (_staticG7Image == null)
+            {
+                _staticG7Image = (Image)new ComponentResourceManager(typeof(ListBoxItemColor)).GetObject("StaticG7Symbol");
+            }
+            g.DrawImage(_staticG7Image, measCondLabelRec);
         }
 
         private static void DrawDynamicG7Label(Graphics g, Rectangle rec)
@@ -142,8 +144,11 @@ namespace AlraLio.UI.BravoTia.ListBox
             int yPos = rec.Y + (int)(rec.Height / 2.0) - 25;
 
             RectangleF measCondLabelRec = new RectangleF(xPos + 50, yPos, 50, 50);
-            Image dynamicG7Image = (Image)new ComponentResourceManager(typeof(ListBoxItemColor)).GetObject("DynamicG7Symbol");
-            g.DrawImage(dynamicG7Image, measCondLabelRec);
+            if (_dynamicG7Image == null)
+            {
+                _dynamicG7Image = (Image)new ComponentResourceManager(typeof(ListBoxItemColor)).GetObject("DynamicG7Symbol");
+            }
+            g.DrawImage(_dynamicG7Image, measCondLabelRec);
         }
 
         private static Image GetZenviraLiveImage()
