@@ -281,7 +281,7 @@ namespace AlraLio.UI.BravoTia.ListBox
         {
             bool bFoundExactItem = false;
 
-            // The out flag is set whenever any item contains the text, not only on an equal match.
+            // The out flag is set only when an item equals the text after trimming.
             // HighLightSelectedItem depends on that meaning.
             int iIndex = GetIndexOfListBoxItemByPartialFind(strStringToSearch, strBeginningSubStringToIgnore, 
                                                             ref bFoundExactItem, bIgnoreCase);
@@ -304,7 +304,7 @@ namespace AlraLio.UI.BravoTia.ListBox
             // Tracks the earliest position at which the search text appears. The item where the
             // text sits nearest the start wins, and ties keep the earlier item.
             int iMinIndexOfFoundMatch = 0;
-            int iSuggestedViewableIndex = 0;
+            int iSuggestedViewableIndex = -1;
 
             if (bIgnoreCase)
             {
@@ -324,15 +324,22 @@ namespace AlraLio.UI.BravoTia.ListBox
 
                 int iIndexOfThisItem = strItem.IndexOf(strStringToSearch, StringComparison.Ordinal);
 
-                if (iIndexOfThisItem < 0) continue;
+                if (iIndexOfThisItem < 0 || bFoundExactItem) continue;
+
+                // An item equal to the search text is taken at once and ends the search.
+                if (strItem == strStringToSearch)
+                {
+                    iSuggestedViewableIndex = i;
+                    bFoundExactItem = true;
+                    continue;
+                }
 
                 // The first hit seeds the minimum. Later hits replace it only when the text sits
                 // strictly further left.
-                if (!bFoundExactItem)
+                if (iSuggestedViewableIndex < 0)
                 {
                     iMinIndexOfFoundMatch = iIndexOfThisItem;
                     iSuggestedViewableIndex = i;
-                    bFoundExactItem = true;
                 }
 
                 // Example: searching "blue" in "Dark Blue" (position 5) and then "Blue 2"
@@ -343,7 +350,7 @@ namespace AlraLio.UI.BravoTia.ListBox
                 iSuggestedViewableIndex = i;
             }
 
-            if (!bFoundExactItem)
+            if (iSuggestedViewableIndex < 0)
             {
                 return -1;
             }
@@ -360,8 +367,7 @@ namespace AlraLio.UI.BravoTia.ListBox
             // false.
             if (iSuggestedViewableIndex == -1) return false;
 
-            // Because the search sets bFoundExactItem on any hit, this branch runs for every
-            // match, whatever bPartialSelect is.
+            // A partial hit is only moved to or selected when bPartialSelect is set.
             if (bFoundExactItem || bPartialSelect)
             {
                 if (bHighlightSelectedItem)
