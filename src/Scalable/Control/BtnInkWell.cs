@@ -338,9 +338,8 @@ namespace AlraLio.UI.Scalable.Control
                     Refresh();
                 });
             }
-            // The getter always returns an empty string; the stored name is only passed through
-            // the click events.
-            get { return ""; }
+            // The getter returns the stored name, which is also passed through the click events.
+            get { return m_strColorName; }
         }
 
         [Description("Whether the Inkwell is On or Off"),
