@@ -137,11 +137,12 @@ namespace AlraLio.UI.Tests
         public void MeasureButtonShowsTheContinuousMeasurementPicture()
         {
             var measure = new BtnMeasure();
+            measure.Scale();
             measure.InitIcons(EApplicationType.View);
             measure.SetContinuousMeasurement(true, EApplicationType.View);
             Assert.AreSame(Ui.Get<Image>(measure, "m_imgCmActive"), Ui.Get<Image>(measure, "m_ActiveImage"));
             measure.SetContinuousMeasurement(false, EApplicationType.View);
-            Assert.AreSame(Ui.Get<Image>(measure, "m_imgCapActive"), Ui.Get<Image>(measure, "m_ActiveImage"));
+            Assert.AreSame(Ui.Get<Image>(measure, "m_imgActive"), Ui.Get<Image>(measure, "m_ActiveImage"));
             Assert.Throws<ArgumentOutOfRangeException>(() => measure.InitIcons(EApplicationType.RCM));
         }
 

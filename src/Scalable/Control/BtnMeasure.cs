@@ -159,17 +159,17 @@ namespace AlraLio.UI.Scalable.Control
       }
 
       /// <summary>
-      /// Shows the normal pictures for the given mode. View and Cap share the same pictures here,
-      /// whereas in continuous measurement they differ.
+      /// Shows the normal pictures for the given mode. View uses the saved base pictures here,
+      /// while Cap and Diagnose use their own picture sets.
       /// </summary>
       private void SetButtons(EApplicationType applicationType)
       {
          switch (applicationType)
          {
             case EApplicationType.View:
-               this.SetActiveImage(this.m_imgCapActive);
-               this.SetInactiveImage(this.m_imgCapInactive);
-               this.SetSelectedImage(this.m_imgCapSelected);
+               this.SetActiveImage(this.m_imgActive);
+               this.SetInactiveImage(this.m_imgInactive);
+               this.SetSelectedImage(this.m_imgSelected);
                break;
 
             case EApplicationType.Cap:
