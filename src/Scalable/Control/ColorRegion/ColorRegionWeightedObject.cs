@@ -85,15 +85,14 @@ namespace AlraLio.UI.Scalable.Control.ColorRegion
 
         #region Overrides
         /// <summary>
-        /// Null or any other type throws ArgumentException instead of returning false. Density is
-        /// not compared.
+        /// Null or any other type returns false. Density is not compared.
         /// </summary>
         public override bool Equals(object obj)
         {
             ColorRegionWeightedObject crWO = obj as ColorRegionWeightedObject;
             if ( crWO == null )
             {
-                throw new ArgumentException("Wrong type");
+                return false;
             }
 
             if ( this.GetWeight() == crWO.GetWeight() &&
