@@ -55,12 +55,13 @@ namespace AlraLio.UI.Scalable.Control
         #region -- Public Overrides -----
 
         /// <summary>
-        /// Only the default button is switched here; the base list is not called.
+        /// The default button is switched here along with the base list.
         /// </summary>
         public override void EnableUI(bool bEnable)
         {
             //these objects must be enabled/disabled as a group.
             m_btnDefault.Enabled = bEnable;
+            base.EnableUI(bEnable);
         }
         #endregion
 
