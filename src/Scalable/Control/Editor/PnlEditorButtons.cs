@@ -175,13 +175,14 @@ namespace AlraLio.UI.Scalable.Control.Editor {
             // Edit after squeezing.
             ScalableButton[] buttons = { m_btnEditorCreate, m_btnEditorDelete, m_btnEditorRename, m_btnEditorDuplicate, m_btnEditorEdit, m_btnEditorImport, m_btnEditorExport, m_btnEditorReport };
 
-            // Row slots are the current Y positions taken in the same order, so the nth visible
+            // Row slots are the current Y positions sorted from top to bottom, so the nth visible
             // button lands on the nth slot's Y. With Delete hidden, Rename takes Delete's Y and
             // every later button moves up one slot.
             int[] rowY = new int[buttons.Length];
             for (int i = 0; i < buttons.Length; i++) {
                 rowY[i] = buttons[i].Location.Y;
             }
+            Array.Sort(rowY);
 
             // Counts visible buttons placed so far; it can never pass the array length, so
             // indexing rowY stays in range. With no visible buttons nothing moves.
