@@ -83,18 +83,21 @@ namespace AlraLio.UI.Scalable.Control
                 {
                     System.ComponentModel.ComponentResourceManager resources =
                         new System.ComponentModel.ComponentResourceManager(typeof(ListBoxItemLibrary));
+                    Image image;
                     if (lc.IsZenviraLiveExpired)
                     {
                         // red exclam
                         e.Graphics.DrawImageUnscaled(                           
-                            ((Image)(resources.GetObject("zenviraLiveExpired.Image"))), _plIconPoint);
+                            (image = (Image)(resources.GetObject("zenviraLiveExpired.Image"))), _plIconPoint);
                     }
                     else
                     {
                         // green exclam
                         e.Graphics.DrawImageUnscaled(                            
-                            ((Image)(resources.GetObject("zenviraLiveOK.Image"))), _plIconPoint);
+                            (image = (Image)(resources.GetObject("zenviraLiveOK.Image"))), _plIconPoint);
                     }
+                    image.Dispose();
+                    resources.ReleaseAllResources();
                 }
 
                 // status text                
