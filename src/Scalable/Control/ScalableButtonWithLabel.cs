@@ -57,6 +57,7 @@ namespace AlraLio.UI.Scalable.Control
 			set
 			{
 				m_ptLabelLocation = value;
+				m_ptOriginalLabelLocation = value;
 				SetLabelPosition();
 			}
 		}
@@ -84,15 +85,16 @@ namespace AlraLio.UI.Scalable.Control
 			// repeated Scale calls do not compound; if that save never ran, the saved size is zero
 			// and the label collapses.
 			this.m_lblTitle.Size = ScreenResolution.GetAdjustedSize(m_szLabelSize.Width, m_szLabelSize.Height);
-			// Unlike the size, the label location is scaled from its current value, so each call
-			// to Scale scales it again.
-			this.m_ptLabelLocation = ScreenResolution.GetAdjustedLocation(this.m_ptLabelLocation);
+			// The label location is likewise scaled from its original value, so each call
+			// to Scale does not scale it again.
+			this.m_ptLabelLocation = ScreenResolution.GetAdjustedLocation(this.m_ptOriginalLabelLocation);
 			SetLabelPosition();
 		}
 		public override void SaveCurrentLocationAsOriginal()
 		{
 			base.SaveCurrentLocationAsOriginal();
 			this.m_szLabelSize = this.m_lblTitle.Size;
+			this.m_ptOriginalLabelLocation = this.m_ptLabelLocation;
 		}
 		#endregion
 
@@ -155,6 +157,8 @@ namespace AlraLio.UI.Scalable.Control
 		private ScalableLabel m_lblTitle;
 
 		private Point m_ptLabelLocation;
+
+		private Point m_ptOriginalLabelLocation;
 
 		private Size m_szLabelSize;
 		#endregion
