@@ -36,10 +36,12 @@ namespace AlraLio.UI.Scalable.Control
 
 				m_oListBoxItem = oListBoxItem;
 				m_eLBItemType = eLBItemType;
+				m_bEnabled = true;
 			}
 
 			public readonly object m_oListBoxItem;
 			public readonly EListBoxItemType m_eLBItemType;
+			public bool m_bEnabled;
 
 			/// <summary>
 			///  Converts ListBox object to string
@@ -337,6 +339,7 @@ namespace AlraLio.UI.Scalable.Control
 		private void AddListBoxItemObject(object o, EListBoxItemType  listBoxItemType, bool enabled)
 		{
 			TListBoxItemObject itemObject = new TListBoxItemObject(o, listBoxItemType);
+			itemObject.m_bEnabled = enabled;
 
 			m_listBoxItems.Add(itemObject);
 
@@ -351,8 +354,8 @@ namespace AlraLio.UI.Scalable.Control
 				UpdateSelectedListBoxItem();
 				UpdateControlsWithListBoxItems();
 
-				// Enabled is applied only to an item that is built here. Rebuilding the window in
-				// UpdateVisibleListBoxItems creates items again and does not carry this flag over.
+				// The enabled flag is stored with the entry, so UpdateVisibleListBoxItems applies
+				// it again when it rebuilds the window.
 				if (!enabled)
 				{
 					item.Enabled = false;
@@ -372,11 +375,15 @@ namespace AlraLio.UI.Scalable.Control
 		{
 			try
 			{
-				// The visible slot is removed before the absolute entry, because the slot is
-				// computed from the selected index, which must still be valid. An out-of-range
-				// index in either list throws, and that is reported as false. If the visible
-				// removal succeeds and the second fails, the lists are left inconsistent.
-				m_listBoxVisibleItems.RemoveAt( GetVisibleSelectedItemIndex() );
+				// The visible slot, when the selection is in the window, is removed before the
+				// absolute entry, because the slot is computed from the selected index, which must
+				// still be valid. An out-of-range selected index throws, and that is reported as
+				// false. If the visible removal succeeds and the second fails, the lists are left
+				// inconsistent.
+				if ( IsSelectedIndexInViewingWindow() )
+				{
+					m_listBoxVisibleItems.RemoveAt( GetVisibleSelectedItemIndex() );
+				}
 
 				m_listBoxItems.RemoveAt( GetSelectedIndex() );
 			}
@@ -853,8 +860,12 @@ namespace AlraLio.UI.Scalable.Control
 		protected void UpdateVisibleListBoxItems()
 		{
 			// The visible items are recreated from the stored objects on every scroll or page.
-			// Earlier item controls are dropped from the list and from Controls, and their click
-			// handlers are not detached here.
+			// Earlier item controls have their click handlers detached and are disposed.
+			foreach ( ScalableListBoxItem oldItem in m_listBoxVisibleItems )
+			{
+				RemoveListenersFromListBoxItem( oldItem );
+				oldItem.Dispose( );
+			}
 			m_listBoxVisibleItems.Clear();
 
 			for ( int i = m_iFirstViewableIndex;
@@ -868,6 +879,15 @@ namespace AlraLio.UI.Scalable.Control
 
 			UpdateSelectedListBoxItem( );
 			UpdateControlsWithListBoxItems( );
+
+			// The stored enabled flags are applied after SetEditable, which enables each new item.
+			for ( int i = 0; i < m_listBoxVisibleItems.Count; i++ )
+			{
+				if ( !( (TListBoxItemObject)m_listBoxItems[ m_iFirstViewableIndex + i ] ).m_bEnabled )
+				{
+					( (ScalableListBoxItem)m_listBoxVisibleItems[ i ] ).Enabled = false;
+				}
+			}
 		}
 
 		protected void UpdateSelectedListBoxItem( )
@@ -1017,7 +1037,7 @@ namespace AlraLio.UI.Scalable.Control
 		}
 		public void Unselect(int itemIndex)
 		{
-			if(itemIndex > -1)
+			if(itemIndex > -1 && itemIndex < m_listBoxVisibleItems.Count)
                 ((ScalableListBoxItem)m_listBoxVisibleItems[itemIndex]).SetListBoxAsUnSelected();
 		    SetVisibleSelectedItemIndex(NO_INDEX_SELECTED);
 		}
