@@ -133,9 +133,6 @@ namespace AlraLio.UI.Scalable.Control
 
         public void LoadControls( Control[] controls, int iCurrentLocation )
         {
-        	// Raised before the thread check and before any control is added, so handlers get only
-        	// the count.
-        	FireControlsLoadedEvent(controls.Length);
             // Clearing and adding child controls must happen on the thread that created the panel.
             if( this.InvokeRequired )
             {
@@ -149,11 +146,11 @@ namespace AlraLio.UI.Scalable.Control
             }
 
 
-            // This compares against the previously loaded array, because m_Controls is replaced
+            // This compares against the new array, because m_Controls is replaced
             // only below. GetDesiredLocationBasedOn clamps again against the new count.
-            if (iCurrentLocation > GetNumberOfControls())
+            if (iCurrentLocation > controls.Length)
             {
-                iCurrentLocation = GetNumberOfControls() - 1;
+                iCurrentLocation = controls.Length - 1;
             }
 
 
@@ -167,6 +164,8 @@ namespace AlraLio.UI.Scalable.Control
 			ResizeGraphsToFitPanel();
 			ReLocateGraphsInPanel( m_iCurrentLocation );
 			OnPageButtonsEnabledStatusChanged();
+			// Raised once, on the panel's thread, after the controls are in place.
+			FireControlsLoadedEvent(controls.Length);
         }
 
         public Control GetControl()
@@ -533,6 +532,7 @@ namespace AlraLio.UI.Scalable.Control
             base.Scale();
             // Refits the rows to the scaled panel height.
             ResizeGraphsToFitPanel();
+            ReLocateGraphsInPanel( m_iCurrentLocation );
         }
 
         #endregion
