@@ -96,8 +96,8 @@ namespace AlraLio.UI.Scalable
 
         private static bool IsMaximizedWindow(Size frmSize)
         {
-            // Compares width only, against the current target rather than the screen width.
-            return frmSize.Width == TargetScreenWidth;
+            // Compares width only, against the current screen width.
+            return frmSize.Width == GetCurrentScreenWidth();
         }
 
         private static bool DoesFormFitOnScreen(Size frmSize)
