@@ -117,7 +117,7 @@ namespace AlraLio.UI.SeriesHolder
 
             // Small patches have a fixed step of 30 pixels per index, and their weights are
             // ignored.
-            return iIndex * 30;
+            return (iIndex - iIndexStart) * 30;
         }
 
         /// <summary>
