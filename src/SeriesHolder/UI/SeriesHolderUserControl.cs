@@ -470,10 +470,16 @@ namespace AlraLio.UI.SeriesHolder.UI
                 }
 
                 int iEndOfElement;
-                // This path always uses GetStartFrom, even for a small colour bar.
+                // A small colour bar uses the small-patch start positions, as in CreateElementControls.
                 if ((iIndex + 1) >= (this.NumberOfElements + m_alExtraWeightedObject.Count))
                 {
                     iEndOfElement = this.Size.Width;
+                }
+                else if (this.IsASmallColorBar)
+                {
+                    iEndOfElement = m_SeriesHolderBusinessLogic.GetSmallPatchStartFrom(
+                        iIndex + 1,
+                        m_iStartDisplayIndex);
                 }
                 else
                 {
@@ -529,7 +535,8 @@ namespace AlraLio.UI.SeriesHolder.UI
             base.OnEnabledChanged(e);
 
             // m_ElementPainter is null until InitializeMembers has run.
-            m_ElementPainter.PaintElementsEnabled = this.Enabled;
+            if (m_ElementPainter != null)
+                m_ElementPainter.PaintElementsEnabled = this.Enabled;
         }
 
         /// <summary>
