@@ -105,20 +105,23 @@ namespace AlraLio.UI.Scalable.Control
 					{
 						System.ComponentModel.ComponentResourceManager resources =
 							new System.ComponentModel.ComponentResourceManager(typeof(ListBoxItemColor));
+						Image image;
 						// The icon is drawn at a fixed (7, 33), over the lower left of the swatch.
 						// This point is not passed through ScreenResolution.
 						if (((IColorContainer)m_ListBoxItemObject).IsZenviraLiveExpired())
 						{
 							// red exclam
 							e.Graphics.DrawImageUnscaled(
-								((Image)(resources.GetObject("zenviraLiveExpired.Image"))), 7, 33);
+								(image = (Image)(resources.GetObject("zenviraLiveExpired.Image"))), 7, 33);
 						}
 						else
 						{
 							// green exclam
 							e.Graphics.DrawImageUnscaled(
-								((Image)(resources.GetObject("zenviraLiveOK.Image"))), 7, 33);
+								(image = (Image)(resources.GetObject("zenviraLiveOK.Image"))), 7, 33);
 						}
+						image.Dispose();
+						resources.ReleaseAllResources();
 					}
 				}
 			}	
