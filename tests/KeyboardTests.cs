@@ -45,6 +45,11 @@ namespace AlraLio.UI.Tests
             Ui.Click(field);
             Assert.AreEqual("C", field.Text);
             Assert.IsTrue(changed);
+
+            field.PasswordChar = '*';
+            Ui.PressKeys<DlgVirtualKeyboard>("m_pnlVirtualKeyboard", "m_btnEnter");
+            Ui.Click(field);
+            Assert.AreEqual("C", field.GetValue(), "the keyboard starts from the hidden entry, not its mask");
         }
 
         [Test]

@@ -35,6 +35,23 @@ namespace AlraLio.UI.Tests
         }
 
         [Test]
+        public void ScalableListKeepsAnItemDisabledAndRemovesASelectionPagedAway()
+        {
+            var list = new CtrlScalableListBox(Names, EListBoxItemType.NORMAL);
+            m_parent.Controls.Add(list);
+            var box = Ui.Get<ScalableListBox>(list, "m_ListBox");
+            box.AddListBoxItem("Grey", EListBoxItemType.NORMAL, false);
+            Ui.Click(Row(list, 1));
+            while (box.IsPageDnEnabled())
+            {
+                Ui.Click(list, "m_btnPageDown");
+            }
+            Assert.IsFalse(Row(list, list.VisibleItems - 1).Enabled, "the disabled last item");
+            list.RemoveSelectedItem();
+            Assert.IsFalse(box.SelectListBoxObject(Names[1]));
+        }
+
+        [Test]
         public void TapOnTheDefaultKeyAboveTheListRaisesItsEvent()
         {
             var list = new CtrlScalableListBoxWithDefaultButton(Names, EListBoxItemType.NORMAL);
