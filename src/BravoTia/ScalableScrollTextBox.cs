@@ -152,7 +152,6 @@ namespace AlraLio.UI.BravoTia
             // 
             // _txtbx
             // 
-            // Issue 02241
             // This value needs to be set to None for the purposes of resizing; it is 
             // needed for the dialog in particular, but it affects all other areas where
             // the ScalableScrollTextBox is used.
@@ -161,7 +160,7 @@ namespace AlraLio.UI.BravoTia
             this._txtbx.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this._txtbx.Font = new System.Drawing.Font("Arial", 14F);
             this._txtbx.ForeColor = System.Drawing.Color.Black;
-            // Issue 02465 The text in the scrollbox can be highlighted if IgnoreClick is set to false
+            // The text in the scrollbox can be highlighted if IgnoreClick is set to false
             this._txtbx.IgnoreClick = true;
             this._txtbx.ImeMode = System.Windows.Forms.ImeMode.On;
             this._txtbx.Location = new System.Drawing.Point(0, 0);
@@ -177,7 +176,6 @@ namespace AlraLio.UI.BravoTia
             // 
             // _btnPageDown
             // 
-            // Issue 02241
             // This value needs to be set to None for the purposes of resizing; it is 
             // needed for the dialog in particular, but it affects all other areas where
             // the ScalableScrollTextBox is used.
@@ -203,7 +201,6 @@ namespace AlraLio.UI.BravoTia
             // 
             // _btnPageUp
             // 
-            // Issue 02241
             // This value needs to be set to None for the purposes of resizing; it is 
             // needed for the dialog in particular, but it affects all other areas where
             // the ScalableScrollTextBox is used.

@@ -301,7 +301,6 @@ namespace AlraLio.UI.BravoTia
             // 
             // _colorSwatch
             // 
-            // Issue 02241
             // This value needs to be set to None for the purposes of resizing; it is 
             // needed for the dialog in particular, but it affects all other areas where
             // the SelectableColorSwatch is used.
@@ -321,7 +320,6 @@ namespace AlraLio.UI.BravoTia
             // 
             // _lblColor
             // 
-            // Issue 02241
             // This value needs to be set to None for the purposes of resizing; it is 
             // needed for the dialog in particular, but it affects all other areas where
             // the SelectableColorSwatch is used.

@@ -289,7 +289,6 @@ namespace AlraLio.UI.BravoTia
             // 
             // _editbxAction
             // 
-            // Issue 02241
             // This value needs to be set to None for the purposes of resizing; it is 
             // needed for the dialog in particular, but it affects all other areas where
             // the TarTolWidget is used.
@@ -309,7 +308,6 @@ namespace AlraLio.UI.BravoTia
             // 
             // _editbxTarget
             // 
-            // Issue 02241
             // This value needs to be set to None for the purposes of resizing; it is 
             // needed for the dialog in particular, but it affects all other areas where
             // the TarTolWidget is used.
@@ -329,7 +327,6 @@ namespace AlraLio.UI.BravoTia
             // 
             // _editbxControl
             // 
-            // Issue 02241
             // This value needs to be set to None for the purposes of resizing; it is 
             // needed for the dialog in particular, but it affects all other areas where
             // the TarTolWidget is used.
