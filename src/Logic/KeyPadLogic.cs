@@ -508,7 +508,7 @@ namespace AlraLio.UI.Logic
         private void ClearScreenOnFirstInput()
         {
             // The first key press replaces the preloaded value; later presses append to it.
-            if (m_bFirstInput)	// This addresses the DTS73244 issue, where during undo operation the user input is lost by clear operation 
+            if (m_bFirstInput)	// Keeps the user input from being lost by the clear operation during undo
             {
                 m_bFirstInput = false;
                 this.Clear();
