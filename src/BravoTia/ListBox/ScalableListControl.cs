@@ -324,14 +324,14 @@ namespace AlraLio.UI.BravoTia.ListBox
 
                 int iIndexOfThisItem = strItem.IndexOf(strStringToSearch, StringComparison.Ordinal);
 
-                if (iIndexOfThisItem < 0 || bFoundExactItem) continue;
+                if (iIndexOfThisItem < 0) continue;
 
                 // An item equal to the search text is taken at once and ends the search.
                 if (strItem == strStringToSearch)
                 {
                     iSuggestedViewableIndex = i;
                     bFoundExactItem = true;
-                    continue;
+                    break;
                 }
 
                 // The first hit seeds the minimum. Later hits replace it only when the text sits
@@ -348,11 +348,6 @@ namespace AlraLio.UI.BravoTia.ListBox
 
                 iMinIndexOfFoundMatch = iIndexOfThisItem;
                 iSuggestedViewableIndex = i;
-            }
-
-            if (iSuggestedViewableIndex < 0)
-            {
-                return -1;
             }
 
             return iSuggestedViewableIndex;
