@@ -9,16 +9,12 @@ namespace AlraLio.UI.BravoTia.Dialogs
         #region Constructor(s)
 
         /// <summary>
-        /// Chains to the two-string constructor with an empty message and title, then runs
-        /// InitializeComponent and the resolution adjustment again.
+        /// Chains to the two-string constructor with an empty message and title.
         /// </summary>
         public FrmWarningShowAgain() 
             :
             this("", "")
         {
-            InitializeComponent();
-
-            this.AdjustFormToUsersResolution();
         }
 
         public FrmWarningShowAgain(string strMessage)
