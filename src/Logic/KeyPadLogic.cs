@@ -45,9 +45,9 @@ namespace AlraLio.UI.Logic
 
 		public string GetKeyPadSeparator()
 		{
-            // The currency decimal separator is used, not the number separator; every separator
-            // search in this class depends on this one value.
-            return NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator;
+            // The number decimal separator, which ToString and Convert.ToDouble use; every
+            // separator search in this class depends on this one value.
+            return NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
         }
 
 		#region Public properties
