@@ -422,9 +422,7 @@ namespace AlraLio.UI.Logic
 					// to
 					// 2.34 + 1 = 3.34
 					string strTrimmed =
-						this.TrimStringCorrectNumberOfDecimalPlaces(dNewVal.ToString("N"), iDecPlaces);
-					// Formatting with "N" can insert group separators, e.g. "1,000.5", and these
-					// stay in the stored text.
+						this.TrimStringCorrectNumberOfDecimalPlaces(dNewVal.ToString("F" + iDecPlaces), iDecPlaces);
 					strbuildValue.Append(strTrimmed);
 				}
 				else
