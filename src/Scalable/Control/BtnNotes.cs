@@ -9,8 +9,7 @@ namespace AlraLio.UI.Scalable.Control
     public class BtnNotes : ScalableButton
     {
         /// <summary>
-        /// InitializeComponent runs before Init, so the images and sizes are in place first. This
-        /// control sets Text rather than Size.
+        /// InitializeComponent runs before Init, so the images and sizes are in place first.
         /// </summary>
         public BtnNotes()
         {
@@ -48,7 +47,7 @@ namespace AlraLio.UI.Scalable.Control
             // 
             // BtnNotes
             // 
-            this.Text = "62,63";
+            this.Size = new System.Drawing.Size(62, 63);
         }
     }
 }
