@@ -9,8 +9,7 @@ namespace AlraLio.UI.Scalable.Control
     public class BtnPageDown : ScalableButton
     {
         /// <summary>
-        /// InitializeComponent runs before Init. The selected picture box gets no image here, only
-        /// a location.
+        /// InitializeComponent runs before Init, so the images are in place first.
         /// </summary>
         public BtnPageDown()
         {
@@ -36,6 +35,7 @@ namespace AlraLio.UI.Scalable.Control
             // 
             // m_pictureboxSelected
             // 
+            this.m_pictureboxSelected.Image = ((System.Drawing.Image)(resources.GetObject("m_pictureboxSelected.Image")));
             this.m_pictureboxSelected.Location = new System.Drawing.Point(17, 17);
             this.m_pictureboxSelected.Name = "m_pictureboxSelected";
             // 
