@@ -304,7 +304,7 @@ namespace AlraLio.UI.BravoTia.TabbedControl
 
                 if (value == 0)
                 {
-                    _tabbedPages.Clear();
+                    RemoveTabPages(0);
                 }
                 else if (numberNeeded < _tabbedPages.Count)
                 {
