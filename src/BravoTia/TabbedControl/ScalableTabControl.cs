@@ -501,10 +501,11 @@ namespace AlraLio.UI.BravoTia.TabbedControl
                 SuspendLayout();
 
                 // The wrapper and the tab panel take the content's size, and the content sits at
-                // the panel's origin.
+                // the panel's origin in place of any earlier content.
                 Size = panel.Size;
                 TabPanel.Size = panel.Size;
 
+                TabPanel.Controls.Clear();
                 TabPanel.Controls.Add(panel);
                 panel.Location = new Point(0, 0);
 
