@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using AlraLio.ATSII.UI;
 using AlraLio.UI.BravoTia;
@@ -28,6 +30,27 @@ namespace AlraLio.UI.Tests
 
             PressKeypad("m_btnKeyEnter");
             Assert.IsFalse(new NumericKeyPadShower().ShowDialog("7").HasResult, "an unchanged value is no result");
+
+            PressKeypad("m_btnKeyClr", "m_btnKey1", "m_btnKeyDot", "m_btnKey2", "m_btnKey3", "m_btnKey4", "m_btnKeyBoardUpArrow", "m_btnKeyEnter");
+            Assert.AreEqual(1.235, new NumericKeyPadShower().ShowDialog("0").Result, 1e-6, "Up steps the third decimal");
+
+            var logic = new AlraLio.UI.Logic.KeyPadLogic();
+            logic.SetValue("1555" + logic.GetKeyPadSeparator() + "5");
+            logic.Increment();
+            Assert.AreEqual("1555" + logic.GetKeyPadSeparator() + "6", logic.GetValueString(), "no group separator");
+
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = "`";
+            try
+            {
+                PressKeypad("m_btnKeyClr", "m_btnKey1", "m_btnKeyDot", "m_btnKey5", "m_btnKeyEnter");
+                Assert.AreEqual(1.5, new NumericKeyPadShower().ShowDialog("0").Result, 1e-6, "a currency separator of its own");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Test]

@@ -104,6 +104,12 @@ namespace AlraLio.UI.Tests
             });
             Assert.IsTrue(m_shower.PopupWarningMessageBoxWithTitle("Careful.", "WARNING", ref showAgain));
             Assert.IsTrue(showAgain, "the ticked box was unticked");
+
+            using (var plain = new FrmWarningShowAgain())
+            using (var given = new FrmWarningShowAgain("", ""))
+            {
+                Assert.AreEqual(given.Controls.Count, plain.Controls.Count, "the controls were built twice");
+            }
         }
 
         [Test]

@@ -69,6 +69,13 @@ namespace AlraLio.UI.Tests
             tabs.TabPageSelected += index => reported = index;
             Ui.Click(tabs.Controls.OfType<AlraLio.UI.BravoTia.TabbedControl.BtnTabHeader>().ElementAt(1));
             Assert.AreEqual(1, reported);
+
+            var inks = tabs.Controls.OfType<ScalablePanel>().First().Controls[0];
+            tabs.SetTabPage(0, "Inks", new ScalablePanel());
+            Assert.IsNull(inks.Parent, "the earlier content still covers the new one");
+
+            tabs.NumberTabPages = 0;
+            Assert.AreEqual(0, tabs.Controls.Count);
         }
 
         [Test]
@@ -114,6 +121,7 @@ namespace AlraLio.UI.Tests
                 menu.SetWidth(200);
                 menu.InitButtons(new ScalableButton[] { first, second });
                 Assert.Greater(second.Top, first.Top);
+                Assert.IsEmpty(first.Text, "the notes button paints no size over its picture");
                 object touched = null;
                 menu.eButtonClickDelegate += (sender, e) => touched = sender;
                 Ui.Click(second);

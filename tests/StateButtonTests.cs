@@ -24,6 +24,12 @@ namespace AlraLio.UI.Tests
                 button.Enabled = true;
                 Assert.IsFalse(button.InActive);
             }
+
+            using (var pageDown = new BtnPageDown())
+            {
+                Ui.Click(pageDown);
+                Assert.IsTrue(pageDown.Selected, "the page-down button has a selected picture");
+            }
         }
 
         [Test]
