@@ -302,11 +302,7 @@ namespace AlraLio.UI.BravoTia.TabbedControl
                 value = Math.Max(0, value);
                 var numberNeeded = Math.Min(MaxTabs, value);
 
-                if (value == 0)
-                {
-                    RemoveTabPages(0);
-                }
-                else if (numberNeeded < _tabbedPages.Count)
+                if (numberNeeded < _tabbedPages.Count)
                 {
                     RemoveTabPages(numberNeeded);
                 }
